@@ -1,0 +1,9 @@
+using System;
+
+namespace BRALELIX.Mini.Client.Utility
+{
+   public class HookEventArgs:EventArgs
+    {
+  
+    }
+}
