@@ -196,7 +196,7 @@ namespace Update
             {
                 return false;
             }
-            string basePath = Path.GetFullPath(baseDir).TrimEnd('\\') + "\\";
+            string basePath = Path.GetFullPath(baseDir).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             string fullPath = Path.GetFullPath(Path.Combine(basePath, relativePath));
             return fullPath.StartsWith(basePath, StringComparison.OrdinalIgnoreCase) && fullPath.Length > basePath.Length;
         }

@@ -1,4 +1,3 @@
-using BRALELIX.Mini.Client.Logic.Base;
 namespace BRALELIX.Mini.Client
 {
     partial class frmLogin

@@ -6,7 +6,6 @@ using DevComponents.DotNetBar;
 using BRALELIX.Mini.Client.Common;
 using BRALELIX.Mini.Client.Logic.SYS;
 using BRALELIX.Mini.Client.Utility;
-using BRALELIX.Mini.Client.Logic.Base;
 using BRALELIX.Mini.Entity.UserModel.Account;
 using BRALELIX.Mini.Entity.DBModel;
 using BRALELIX.Mini.Client.Logic.Business;

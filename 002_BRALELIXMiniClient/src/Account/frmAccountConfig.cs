@@ -179,7 +179,7 @@ namespace BRALELIX.Mini.Client.Account
             if (IsWcfExeSuccess(rs))
             {
                 companyInfo = rs.Result as SYS_CompanyInfoResult;
-                    ConvertEntityToControl(panUserCoInfo.Controls, companyInfo);
+                    ConvertEntityToControl(panUserCoInfo.Controls, companyInfo, null);
             }
         }
 
@@ -219,7 +219,7 @@ namespace BRALELIX.Mini.Client.Account
                 return;
             }
             SYS_CompanyInfoResult companyInfo = new SYS_CompanyInfoResult();
-            companyInfo = ConvertControlToEntity<SYS_CompanyInfoResult>(panUserCoInfo.Controls, companyInfo);
+            companyInfo = ConvertControlToEntity<SYS_CompanyInfoResult>(panUserCoInfo.Controls, companyInfo, null);
             UserLogic userLogic = new UserLogic();
             ExeResult rs = userLogic.EditCompanyInfo(companyInfo);
             if (IsWcfExeSuccess(rs))

@@ -116,7 +116,7 @@ namespace BRALELIX.Mini.Client.Account
             }
             SYS_QuestionnaireResult ret = ere.Result as SYS_QuestionnaireResult;
             //界面界面数据源
-            this.ConvertEntityToControl(this.panMain.Controls, ret);
+            this.ConvertEntityToControl(this.panMain.Controls, ret, null);
             //设置界面为只读
             ClearText(false);
         }
@@ -154,7 +154,7 @@ namespace BRALELIX.Mini.Client.Account
             SYS_QuestionnaireLogic logic = new SYS_QuestionnaireLogic();
             //1、将控件值赋给实体对象
             SYS_QuestionnaireResult result = new SYS_QuestionnaireResult();
-            result = this.ConvertControlToEntity(this.panMain.Controls, result);
+            result = this.ConvertControlToEntity(this.panMain.Controls, result, null);
             
             //2、调用逻辑层保存方法,增加问题提交
             ExeResult ere = logic.Add(result);

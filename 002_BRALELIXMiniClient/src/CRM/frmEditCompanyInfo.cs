@@ -206,7 +206,7 @@ namespace BRALELIX.Mini.Client.CRM
                 if (model != null && model.CCompanyID != null)//编辑
                 {
                     _companyInfo = model;
-                    ConvertEntityToControl(panMain.Controls, _companyInfo);
+                    ConvertEntityToControl(panMain.Controls, _companyInfo, null);
                     // ConvertEntityToControl must have put an integer into txtCAutoID, or
                     // int.Parse throws.
                     CAutoID = int.Parse(txtCAutoID.Text);
@@ -243,7 +243,7 @@ namespace BRALELIX.Mini.Client.CRM
                             _companyInfo.CompanyType = 1;
                         }
 
-                        ConvertEntityToControl(panMain.Controls, _companyInfo);
+                        ConvertEntityToControl(panMain.Controls, _companyInfo, null);
                         CAutoID = int.Parse(txtCAutoID.Text);
                         this.ucCompanyDetail1.Search(_companyInfo.ContractList, _companyInfo.CCompanyID);
 
@@ -317,7 +317,7 @@ namespace BRALELIX.Mini.Client.CRM
                 CRM_CompanyInfoResult json = new CRM_CompanyInfoResult();
                 json = CommonUtils.CopyObjToObj<PUB_CompanyInfoResult, CRM_CompanyInfoResult>(pubInfo, json);
                 json.CCompanyID = Guid.NewGuid();
-                json.ContractList = new List<Entity.UserModel.Business.CRM_CompanyContactsResult>();
+                json.ContractList = new List<CRM_CompanyContactsResult>();
                 json.CAutoID = 0;
                 CRM_CompanyContactsResult contact = new CRM_CompanyContactsResult();
                 foreach (var item in pubInfo.ContractList)
@@ -331,7 +331,7 @@ namespace BRALELIX.Mini.Client.CRM
                     contact.ContactGUID = Guid.NewGuid();//联系人ID添加guid
                     json.ContractList.Add(contact);
                 }
-                ConvertEntityToControl(panMain.Controls, json);
+                ConvertEntityToControl(panMain.Controls, json, null);
                 this.ucCompanyDetail1.Search(json.ContractList);
 
                 CCompanyID = json.CCompanyID;
@@ -375,7 +375,7 @@ namespace BRALELIX.Mini.Client.CRM
             {
                 CRM_CompanyLogic logic = new CRM_CompanyLogic();
                 CRM_CompanyInfoResult param = new CRM_CompanyInfoResult();
-                param = ConvertControlToEntity(panMain.Controls, param);
+                param = ConvertControlToEntity(panMain.Controls, param, null);
 
                 // New records always get a fresh GUID here, replacing any id assigned during
                 // prefill. It must come before the contact loop so contacts carry the final id.
@@ -452,7 +452,7 @@ namespace BRALELIX.Mini.Client.CRM
             bool v = false;
 
             CRM_CompanyInfoResult param = new CRM_CompanyInfoResult();
-            param = ConvertControlToEntity(panMain.Controls, param);
+            param = ConvertControlToEntity(panMain.Controls, param, null);
 
             // Compares the current form contents with the record held in _companyInfo.
             v = CommonUtils.CompareObject(param, _companyInfo);

@@ -237,7 +237,7 @@ namespace BRALELIX.Mini.Client.CRM
                     }
                     if (!string.IsNullOrEmpty(this._companyInfo.CompanyName))
                     {
-                        this._companyInfo.CompanyCode = Utility.ConvertPinYin.ConvertShortPY(this._companyInfo.CompanyName);
+                        this._companyInfo.CompanyCode = ConvertPinYin.ConvertShortPY(this._companyInfo.CompanyName);
                     }
                     // A Customer becomes CusAndSup. Every other type is stored as Supplier.
                     if (this._companyInfo.CompanyType == (int)CompanyType.Customer)

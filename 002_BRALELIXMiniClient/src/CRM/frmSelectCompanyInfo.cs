@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using BRALELIX.Mini.Client.Logic.Business;
 using BRALELIX.Mini.Controls;
 using BRALELIX.Mini.Entity;
+using CommonEnum = BRALELIX.Mini.Entity.CommonEnum;
 using BRALELIX.Mini.Entity.UserModel.Business;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Utility;

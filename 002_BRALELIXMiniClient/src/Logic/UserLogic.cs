@@ -76,6 +76,16 @@ namespace BRALELIX.Mini.Client.Logic {
         }
 
         /// <summary>
+        ///     帐号申请：新建公司及其第一个登录帐号（未登录时调用）
+        /// </summary>
+        /// <param name="param">CompanyName, Account, PWD(MD5)</param>
+        public ExeResult Regist(SYS_UserAccountParam param) {
+            ExeResult result = Common.WCFBLL.Execute("BRALELIX.Mini.BLL.Account.SYS_UserAccountBLL",
+                "Regist", param);
+            return result;
+        }
+
+        /// <summary>
         ///     退出
         /// </summary>
         /// <returns></returns>

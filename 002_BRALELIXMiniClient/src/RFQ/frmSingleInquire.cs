@@ -8,6 +8,7 @@ using BRALELIX.Mini.Client.Entity;
 using BRALELIX.Mini.Controls;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Entity;
+using CommonEnum = BRALELIX.Mini.Entity.CommonEnum;
 using BRALELIX.Mini.Entity.UserModel.Business;
 using BRALELIX.Mini.Client.Logic.Business;
 using System.Drawing;
@@ -385,7 +386,7 @@ namespace BRALELIX.Mini.Client.RFQ
                         }
                     }
                 };
-                frmEdit.OpenWindow(0, null, supr);
+                frmEdit.OpenWindow(0, null, supr, CommonEnum.FromWindowForm.CGLWindow);
             }
         }
         #endregion

@@ -7,11 +7,9 @@ using System.Windows.Forms;
 using BRALELIX.Mini.Client.Logic.Business;
 using BRALELIX.Mini.Client.Logic.Public;
 using BRALELIX.Mini.Client.Common;
-using BRALELIX.Mini.Controls.Common;
 using BRALELIX.Mini.Entity.CommonEnum;
 using BRALELIX.Mini.Entity.UserModel.Business;
 using BRALELIX.Mini.Frame.Entity;
-using BRALELIX.Mini.Client.Project.Ext;
 using BRALELIX.Mini.Client.CRM;
 using BRALELIX.Mini.Utility;
 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using BRALELIX.Mini.Controls;
 using BRALELIX.Mini.Entity.DBModel;
 using BRALELIX.Mini.Entity;
+using CommonEnum = BRALELIX.Mini.Entity.CommonEnum;
 using BRALELIX.Mini.Client.Entity;
 using BRALELIX.Mini.Client.Logic;
 using BRALELIX.Mini.Entity.UserModel.Business;

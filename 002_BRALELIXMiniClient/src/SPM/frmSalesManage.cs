@@ -7,7 +7,6 @@ using BRALELIX.Mini.Entity;
 using BRALELIX.Mini.Entry;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Client.Entry;
-using BRALELIX.Mini.utility;
 using BRALELIX.Mini.Client.RFQ;
 
 namespace BRALELIX.Mini.Client.SPM

@@ -3,6 +3,7 @@ using BRALELIX.Mini.Client.Common;
 using BRALELIX.Mini.Entity.UserModel.Business;
 using BRALELIX.Mini.Entity.UserModel.Public;
 using BRALELIX.Mini.Entity;
+using CommonEnum = BRALELIX.Mini.Entity.CommonEnum;
 
 namespace BRALELIX.Mini.Client.Logic.Business
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using BRALELIX.Mini.Client.Common;
 using BRALELIX.Mini.Client.Entity;
 using BRALELIX.Mini.Entity;
+using CommonEnum = BRALELIX.Mini.Entity.CommonEnum;
 using BRALELIX.Mini.Entity.DBModel;
 using BRALELIX.Mini.Entity.UserModel.Public;
 

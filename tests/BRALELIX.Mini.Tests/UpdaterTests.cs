@@ -1,0 +1,125 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Microsoft.CSharp;
+using Xunit;
+
+namespace BRALELIX.Mini.Tests
+{
+    /// <summary>
+    /// The updater's job, run as the client starts it (`mono Update.exe Client.exe` in the client's folder, under Xvfb):
+    /// newer files are fetched from the HTTP address and replaced, CurrentVersionNo is written and the client starts;
+    /// a file that is not newer and a file outside the folder are not fetched.
+    /// </summary>
+    public class UpdaterTests
+    {
+        [Fact]
+        public void Update_ReplacesNewerFiles_WritesVersion_StartsClient()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "upd_" + Guid.NewGuid().ToString("N"));
+            string app = Path.Combine(root, "app");
+            Directory.CreateDirectory(app);
+            var served = new Dictionary<string, byte[]>
+            {
+                ["/Version.Xml"] = Encoding.UTF8.GetBytes("<Update><VersionNo>1.0.0.5</VersionNo><UpdateFiles>"
+                    + "<File OriginalFileName=\"a.txt\" VerNo=\"1.0.0.5\" ZipFileName=\"a.txt.zip\" FileLength=\"5\"/>"
+                    + "<File OriginalFileName=\"b.txt\" VerNo=\"1.0.0.1\" ZipFileName=\"b.txt.zip\" FileLength=\"5\"/>"
+                    + "<File OriginalFileName=\"../evil.txt\" VerNo=\"1.0.0.5\" ZipFileName=\"evil.txt.zip\" FileLength=\"5\"/>"
+                    + "</UpdateFiles></Update>"),
+                ["/a.txt.zip"] = Gzip("new a"),
+                ["/b.txt.zip"] = Gzip("new b"),
+                ["/evil.txt.zip"] = Gzip("evil"),
+            };
+            var requested = new List<string>();
+            var port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var ctx = listener.GetContext();
+                        lock (requested) requested.Add(ctx.Request.Url.AbsolutePath);
+                        byte[] body;
+                        ctx.Response.StatusCode = served.TryGetValue(ctx.Request.Url.AbsolutePath, out body) ? 200 : 404;
+                        if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
+                        ctx.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            try
+            {
+                // the client's folder: the updater and its libraries, the client exe with its .config, old files
+                string bin = AppDomain.CurrentDomain.BaseDirectory;
+                File.Copy(Path.Combine(bin, "Update.exe"), Path.Combine(app, "Update.exe"));
+                foreach (string dll in Directory.GetFiles(bin, "*.dll"))
+                    File.Copy(dll, Path.Combine(app, Path.GetFileName(dll)));
+                var cp = new CompilerParameters { GenerateExecutable = true, OutputAssembly = Path.Combine(app, "Client.exe") };
+                var compiled = new CSharpCodeProvider().CompileAssemblyFromSource(cp,
+                    "class P { static void Main() { System.IO.File.WriteAllText(System.AppDomain.CurrentDomain.BaseDirectory + \"started.txt\", \"ok\"); } }");
+                Assert.False(compiled.Errors.HasErrors);
+                File.WriteAllText(Path.Combine(app, "Client.exe.config"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>"
+                    + "<add key=\"UpdateFilesDownAddress\" value=\"http://127.0.0.1:" + port + "\" />"
+                    + "<add key=\"CurrentVersionNo\" value=\"1.0.0.1\" /></appSettings></configuration>");
+                File.WriteAllText(Path.Combine(app, "a.txt"), "old a");
+                File.WriteAllText(Path.Combine(app, "b.txt"), "old b");
+                // as the client does before it starts the updater
+                new WebClient().DownloadFile("http://127.0.0.1:" + port + "/Version.Xml", Path.Combine(app, "Version.Xml"));
+
+                var psi = new ProcessStartInfo("mono", "Update.exe Client.exe") { WorkingDirectory = app, UseShellExecute = false };
+                psi.EnvironmentVariables["MONO_IOMAP"] = "all";
+                using (var updater = Process.Start(psi))
+                {
+                    Assert.True(updater.WaitForExit(60000), "updater did not finish");
+                }
+                string started = Path.Combine(app, "started.txt");
+                for (int i = 0; i < 100 && !File.Exists(started); i++) Thread.Sleep(200);
+
+                Assert.True(File.Exists(started), "client exe was not started");
+                Assert.Equal("new a", File.ReadAllText(Path.Combine(app, "a.txt")));
+                Assert.Contains("key=\"CurrentVersionNo\" value=\"1.0.0.5\"", File.ReadAllText(Path.Combine(app, "Client.exe.config")));
+                Assert.False(File.Exists(Path.Combine(app, "Version.Xml")));
+                // not newer: kept and not fetched; outside the folder: skipped
+                Assert.Equal("old b", File.ReadAllText(Path.Combine(app, "b.txt")));
+                Assert.False(File.Exists(Path.Combine(root, "evil.txt")));
+                lock (requested) Assert.Equal(new[] { "/Version.Xml", "/a.txt.zip" }, requested);
+            }
+            finally
+            {
+                listener.Close();
+                Directory.Delete(root, true);
+            }
+        }
+
+        private static byte[] Gzip(string text)
+        {
+            var ms = new MemoryStream();
+            using (var gz = new GZipStream(ms, CompressionMode.Compress))
+            {
+                byte[] b = Encoding.UTF8.GetBytes(text);
+                gz.Write(b, 0, b.Length);
+            }
+            return ms.ToArray();
+        }
+
+        private static int FreePort()
+        {
+            var l = new TcpListener(IPAddress.Loopback, 0);
+            l.Start();
+            int port = ((IPEndPoint)l.LocalEndpoint).Port;
+            l.Stop();
+            return port;
+        }
+    }
+}
