@@ -20,6 +20,7 @@ namespace DevComponents.Editors.DateTimeAdv
         private bool showing, edited;
         private string watermarkText = "";
         private Form popup;
+        private IMessageFilter closer;
 
         private readonly EditorOverlay overlay;
 
@@ -135,16 +136,38 @@ namespace DevComponents.Editors.DateTimeAdv
             form.ClientSize = new Size(cal.Width, cal.Height + (commands ? 28 : 0));
             form.Location = PointToScreen(new Point(0, Height));
             form.Deactivate += (s, e) => { if (popup == form) ClosePopup(); };
+            Application.AddMessageFilter(closer = new OutsideClickFilter(this, form));
             form.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) ClosePopup(); };
             popup = form;
             form.Show(FindForm());
         }
 
-        private void ClosePopup()
+        /// <summary>Closes the calendar; disposed later by default because this runs inside the calendar's own events.</summary>
+        private void ClosePopup(bool deferred = true)
         {
             Form form = popup;
             popup = null;
-            if (form != null) BeginInvoke((MethodInvoker)form.Dispose);
+            if (closer != null) { Application.RemoveMessageFilter(closer); closer = null; }
+            if (form == null) return;
+            if (deferred && IsHandleCreated) BeginInvoke((MethodInvoker)form.Dispose); else form.Dispose();
+        }
+
+        /// <summary>Closes the calendar on a mouse press outside it and outside this box (window managers may not report deactivation).</summary>
+        private sealed class OutsideClickFilter : IMessageFilter
+        {
+            private readonly DateTimeInput owner;
+            private readonly Form popup;
+            public OutsideClickFilter(DateTimeInput owner, Form popup) { this.owner = owner; this.popup = popup; }
+
+            public bool PreFilterMessage(ref Message m)
+            {
+                if (m.Msg != 0x0201 && m.Msg != 0x0204 && m.Msg != 0x00A1) return false;
+                if (owner.IsDisposed || !owner.IsHandleCreated) return false;
+                Control target = Control.FromHandle(m.HWnd);
+                if (target != null && (target == popup || popup.Contains(target) || target == owner)) return false;
+                owner.BeginInvoke((MethodInvoker)(() => { if (owner.popup == popup) owner.ClosePopup(); }));
+                return false;
+            }
         }
 
         private static void AddCommand(Form host, string text, int x, int y, Action action)
@@ -161,6 +184,12 @@ namespace DevComponents.Editors.DateTimeAdv
             Focus();
         }
         #endregion
+
+        protected override void OnHandleDestroyed(EventArgs e)
+        {
+            ClosePopup(false);
+            base.OnHandleDestroyed(e);
+        }
 
         public void BeginInit() { }
         public void EndInit() { }

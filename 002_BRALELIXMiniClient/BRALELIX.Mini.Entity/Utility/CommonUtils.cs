@@ -16,10 +16,11 @@ namespace BRALELIX.Mini.Utility
     {
         #region 加密
         /// <summary>
-        /// MD5(UTF-8 字节, 32 位大写十六进制)
+        /// MD5(UTF-8 字节, 32 位大写十六进制); 空串返回空串, 调用方据此判断未输入密码
         /// </summary>
         public static string MD5(string source)
         {
+            if (string.IsNullOrEmpty(source)) return string.Empty;
             using (var md5 = System.Security.Cryptography.MD5.Create())
             {
                 byte[] hash = md5.ComputeHash(Encoding.UTF8.GetBytes(source ?? string.Empty));

@@ -205,7 +205,7 @@ namespace BRALELIX.Mini.Client.Logic.Business
             {
                 return;
             }
-            if (column.Visible && column.DataGridView.Columns.GetColumnCount(DataGridViewElementStates.Visible) <= 1)
+            if (column.Visible && column.DataGridView.Columns.Cast<DataGridViewColumn>().Count(c => c.Visible) <= 1)
             {
                 return;
             }

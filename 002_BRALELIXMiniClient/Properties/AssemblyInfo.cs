@@ -1,0 +1,5 @@
+using System.Reflection;
+using System.Runtime.CompilerServices;
+
+[assembly: AssemblyTitle("BRALELIX_Mini")]
+[assembly: InternalsVisibleTo("BRALELIX.Mini.Tests")]

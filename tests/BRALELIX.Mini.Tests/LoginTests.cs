@@ -1,0 +1,54 @@
+using System.Linq;
+using System.Windows.Forms;
+using BRALELIX.Mini.Client;
+using BRALELIX.Mini.Client.Entity;
+using Xunit;
+
+namespace BRALELIX.Mini.Tests
+{
+    [Collection("client")]
+    public class LoginTests
+    {
+        static void TypeLogin(frmLogin login, string company, string account, string password)
+        {
+            Ui.Find<Control>(login, "txtCompanyName").Text = company;
+            Ui.Find<Control>(login, "txtEmpCode").Text = account;
+            Ui.Find<Control>(login, "txtEmpPwd").Text = password;
+            Ui.Click(Ui.Find<Control>(login, "btnLogin"));
+        }
+
+        [Fact]
+        public void SeedLoginOpensTheMainWindow()
+        {
+            frmMain main = null;
+            var messages = Ui.Run(() =>
+            {
+                var login = new frmLogin();
+                login.Show();
+                TypeLogin(login, Session.Company, Session.Account, Session.Password);
+                Assert.True(Ui.WaitFor(() => (main = Application.OpenForms.OfType<frmMain>().FirstOrDefault()) != null));
+                Assert.False(login.Visible);
+            });
+            Assert.Empty(messages);
+            Assert.Equal("管理员", GlobalVar.UserName);
+            Assert.NotEqual(System.Guid.Empty, GlobalVar.CompanyID);
+        }
+
+        [Fact]
+        public void EmptyOrWrongPasswordIsRefusedWithItsMessage()
+        {
+            var messages = Ui.Run(() =>
+            {
+                var login = new frmLogin();
+                login.Show();
+                TypeLogin(login, Session.Company, Session.Account, "");
+                TypeLogin(login, Session.Company, Session.Account, "wrong");
+                Assert.Empty(Application.OpenForms.OfType<frmMain>());
+            });
+            Assert.Equal(2, messages.Count);
+            Assert.Equal("请输入用户密码！", messages[0]);
+            Assert.NotEqual("登录发生异常，请尝试重新登录！", messages[1]);
+            Assert.False(string.IsNullOrEmpty(messages[1]));
+        }
+    }
+}

@@ -1,0 +1,132 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
+using BRALELIX.Mini.Client.Common;
+using BRALELIX.Mini.Client.Entry;
+using BRALELIX.Mini.Client.Logic.SYS;
+using BRALELIX.Mini.Entity.UserModel.Account;
+using BRALELIX.Mini.Utility;
+using Xunit;
+
+namespace BRALELIX.Mini.Tests
+{
+    /// <summary>The server stand-in hosted on the client's configured loopback address for the job tests.</summary>
+    public class ServerFixture : IDisposable
+    {
+        readonly ServiceHost _host;
+
+        public ServerFixture()
+        {
+            var client = new AdapterClient();
+            _host = BRALELIX.Mini.Server.Program.CreateHost(client.Endpoint.Address.Uri.ToString());
+            _host.Open();
+        }
+
+        public void Dispose()
+        {
+            _host.Close();
+        }
+    }
+
+    /// <summary>Job tests share the server and the client's static session, so they run one at a time.</summary>
+    [CollectionDefinition("client")]
+    public class ClientCollection : ICollectionFixture<ServerFixture> { }
+
+    /// <summary>Drives the client's forms as a user does, on an STA thread with a message loop.</summary>
+    public static class Ui
+    {
+        /// <summary>
+        /// Runs body on an STA thread. Message boxes shown meanwhile are answered with answer and their texts
+        /// are returned in order.
+        /// </summary>
+        public static List<string> Run(Action body, DialogResult answer = DialogResult.OK)
+        {
+            var messages = new List<string>();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                        if (f.GetType().Name == "MessageBoxForm" && f.Visible && f.DialogResult == DialogResult.None)
+                        {
+                            messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                            f.DialogResult = answer;
+                        }
+                };
+                timer.Start();
+                try { body(); }
+                catch (Exception ex) { error = ex; }
+                finally
+                {
+                    timer.Stop();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            if (!thread.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI thread did not finish");
+            if (error != null) throw new Exception("UI thread failed", error);
+            return messages;
+        }
+
+        /// <summary>Pumps messages until condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> condition, int milliseconds = 10000)
+        {
+            var end = DateTime.Now.AddMilliseconds(milliseconds);
+            while (!condition())
+            {
+                if (DateTime.Now > end) return false;
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+            return true;
+        }
+
+        /// <summary>The control of that name anywhere inside parent.</summary>
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>Clicks a control as the mouse does.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>Calls a form's private event handler or method by name.</summary>
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(target, args);
+        }
+    }
+
+    /// <summary>Signs in as frmLogin does after a successful login, for the tests of the screens behind it.</summary>
+    public static class Session
+    {
+        public const string Company = "DemoCo", Account = "admin", Password = "123456";
+
+        public static void Login(string company = Company, string account = Account, string password = Password)
+        {
+            MySession.CompanyID = null;
+            MySession.UserID = 0;
+            MySession.UserName = null;
+            MySession.UserGUID = null;
+            var er = WCFBLL.Execute("BRALELIX.Mini.BLL.Account.SYS_UserAccountBLL", "UserLogin",
+                new SYS_UserAccountParam { CompanyName = company, Account = account, PWD = CommonUtils.MD5(password) });
+            var rs = (SYS_UserAccountResult)er.Result;
+            MySession.CompanyID = rs.CompanyID;
+            MySession.UserID = rs.UserID;
+            MySession.UserName = rs.UserName;
+            MySession.UserGUID = rs.UserGUID;
+            new SYS_ManageLogic().LoginSuccessInitData();
+        }
+    }
+}
