@@ -18,7 +18,7 @@ namespace DevComponents.DotNetBar
         public event EventHandler Click;
 
         /// <summary>Raises Click, as when the item is chosen from the drop-down.</summary>
-        public void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
+        internal void RaiseClick() { Click?.Invoke(this, EventArgs.Empty); }
 
         public override string ToString() { return Text; }
     }
@@ -56,20 +56,14 @@ namespace DevComponents.DotNetBar
             set
             {
                 imagePosition = value;
-                switch (value)
-                {
-                    case eImagePosition.Top: TextImageRelation = TextImageRelation.ImageAboveText; break;
-                    case eImagePosition.Bottom: TextImageRelation = TextImageRelation.TextAboveImage; break;
-                    case eImagePosition.Right: TextImageRelation = TextImageRelation.TextBeforeImage; break;
-                    default: TextImageRelation = TextImageRelation.ImageBeforeText; break;
-                }
+                TextImageRelation = value == eImagePosition.Top ? TextImageRelation.ImageAboveText : TextImageRelation.ImageBeforeText;
             }
         }
 
         private Rectangle ArrowBounds { get { return new Rectangle(Width - ArrowWidth - 2, 2, ArrowWidth, Height - 4); } }
 
         /// <summary>Opens the drop-down menu of the SubItems below the button.</summary>
-        public void ShowSubItems()
+        private void ShowSubItems()
         {
             ContextMenuStrip menu = new ContextMenuStrip();
             foreach (BaseItem item in SubItems)

@@ -30,8 +30,6 @@ namespace DevComponents.Editors.DateTimeAdv
             overlay.AddButton(ButtonDropDown, true, () => IsPopupCalendarOpen = !IsPopupCalendarOpen);
         }
 
-        public event EventHandler ValueChanged;
-
         #region Properties
         /// <summary>The date; DateTime.MinValue when empty. Text typed and not yet committed is committed first.</summary>
         [Browsable(false)]
@@ -44,7 +42,7 @@ namespace DevComponents.Editors.DateTimeAdv
                 bool changed = this.value != value;
                 this.value = value;
                 ShowValue();
-                if (changed) OnValueChanged(EventArgs.Empty);
+                if (changed) OnValueChanged();
             }
         }
 
@@ -65,7 +63,8 @@ namespace DevComponents.Editors.DateTimeAdv
         }
         #endregion
 
-        protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); }
+        /// <summary>Called when Value changes (the grid's editing control marks its cell dirty).</summary>
+        internal virtual void OnValueChanged() { }
 
         private void ShowValue()
         {
@@ -330,6 +329,6 @@ namespace DevComponents.DotNetBar.Controls
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); if (Focused) NotifyChanged(); }
-        protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); NotifyChanged(); }
+        internal override void OnValueChanged() { NotifyChanged(); }
     }
 }

@@ -12,7 +12,7 @@ namespace DevComponents.DotNetBar
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class ElementStyle
     {
-        public event EventHandler StyleChanged;
+        internal event EventHandler StyleChanged;
 
         private Color borderColor = Color.Empty;
         public string Class { get; set; } = "";
@@ -55,7 +55,7 @@ namespace DevComponents.DotNetBar
         public ColorEx BorderColor { get; } = new ColorEx();
         public ColorEx ForeColor { get; } = new ColorEx();
         public eBorderType Border { get; set; }
-        public eBorderSide BorderSide { get; set; } = eBorderSide.All;
+        public eBorderSide BorderSide { get; set; } = eBorderSide.Left | eBorderSide.Right | eBorderSide.Top | eBorderSide.Bottom;
         public int GradientAngle { get; set; }
     }
 
@@ -108,7 +108,7 @@ namespace DevComponents.DotNetBar
     [TypeConverter(typeof(ExpandableObjectConverter))]
     public class InputButtonSettings
     {
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         private bool visible, enabled = true;
         private Image image;
 

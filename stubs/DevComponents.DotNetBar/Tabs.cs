@@ -12,8 +12,7 @@ namespace DevComponents.DotNetBar
 {
     public class TabStripTabChangedEventArgs : EventArgs
     {
-        public TabStripTabChangedEventArgs(TabItem oldTab, TabItem newTab) { OldTab = oldTab; NewTab = newTab; }
-        public TabItem OldTab { get; }
+        public TabStripTabChangedEventArgs(TabItem newTab) { NewTab = newTab; }
         public TabItem NewTab { get; }
     }
 
@@ -31,7 +30,6 @@ namespace DevComponents.DotNetBar
         internal TabStrip Owner { get; set; }
 
         public string Name { get; set; } = "";
-        public object Tag { get; set; }
         public string Text { get { return text; } set { text = value ?? ""; Owner?.Invalidate(); } }
         public bool Visible { get { return visible; } set { visible = value; Owner?.OnTabVisibleChanged(this); } }
         public bool CloseButtonVisible { get { return closeButtonVisible; } set { closeButtonVisible = value; Owner?.Invalidate(); } }
@@ -149,11 +147,10 @@ namespace DevComponents.DotNetBar
         {
             if (tab != null && !Tabs.Contains(tab)) return;
             if (tab == selectedTab) return;
-            TabItem old = selectedTab;
             selectedTab = tab;
             OnSelectedTabChanging();
             Invalidate();
-            SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(old, tab));
+            SelectedTabChanged?.Invoke(this, new TabStripTabChangedEventArgs(tab));
         }
 
         /// <summary>Called after the selection moved, before SelectedTabChanged is raised.</summary>
