@@ -144,6 +144,19 @@ namespace BRALELIX.Mini.Client
 
         protected void RecordPhone(PhoneCallerEventArgs e)
         {
+            // A call that rang in was already logged when it rang (ShowCalledList), so only a
+            // finished outgoing call is recorded here.
+            if (e.IsCallOut)
+            {
+                CRM_CallsHistoryResult _callHistory = new CRM_CallsHistoryResult();
+                _callHistory.CallGUID = Guid.NewGuid();
+                _callHistory.IsOut = true;
+                _callHistory.CallNumer = e.Telephone;
+                _callHistory.CallTime = e.StartTime;
+                _callHistory.CallDuration = e.Duration;
+                _callHistory.PhoneLocation = GlobalVar.PhoneSetup.PhoneLocation;
+                new CRM_CallsHistoryLogic().Add(_callHistory);
+            }
         }
         /// <summary>
         /// 线路不可用

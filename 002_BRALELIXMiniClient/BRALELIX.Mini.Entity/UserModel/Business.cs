@@ -182,6 +182,8 @@ namespace BRALELIX.Mini.Entity.UserModel.Business
         public string CallNumer { get; set; }
         public string PhoneLocation { get; set; }
         public DateTime? CallTime { get; set; }
+        /// <summary>通话时长(秒)</summary>
+        public int? CallDuration { get; set; }
         public string CCompanyName { get; set; }
         /// <summary>报价状态("未报价" 等)</summary>
         public string QuotedStatus { get; set; }
