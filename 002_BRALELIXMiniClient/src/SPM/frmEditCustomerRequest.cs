@@ -623,7 +623,8 @@ namespace BRALELIX.Mini.Client.SPM
                     SetCustomerInfo(d);
                 }
                 // A customer name found in the CRM fills in an empty customerName. If none was
-                // found, the given telephone and name go straight into the request.
+                // found, the given telephone and name go into the bound boxes (a value set on
+                // _master in code does not reach its box under Mono).
                 if (!string.IsNullOrEmpty(ucTBCustomerName.Text))
                 {
                     if (string.IsNullOrEmpty(customerName))
@@ -633,8 +634,8 @@ namespace BRALELIX.Mini.Client.SPM
                 }
                 else
                 {
-                    _master.Telephone = telephone;
-                    _master.CustomerName = customerName;
+                    ucTBTelephone.Text = telephone;
+                    ucTBCustomerName.Text = customerName;
                 }
                 // The title prefers the customer name and falls back to the telephone.
                 if (!string.IsNullOrEmpty(customerName))
@@ -645,8 +646,8 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     this.Text = telephone + " - 客户需求";
                 }
-                // This value is bound to the request-source combo's SelectedValue.
-                this._master.RequestSource = "电话";
+                // The request-source combo's SelectedValue is bound to RequestSource.
+                ucCbxRequestSource.SelectedValue = "电话";
             }
         }
 
