@@ -52,8 +52,8 @@ namespace BRALELIX.Mini.Entity.UserModel.Business
         public Guid? CompanyID { get { return _companyID; } set { Set(ref _companyID, value); } }
         public Guid? CallGUID { get { return _callGUID; } set { Set(ref _callGUID, value); } }
         public Guid? CustomerGUID { get { return _customerGUID; } set { Set(ref _customerGUID, value); } }
-        public string CustomerName { get { return _customerName; } set { Set(ref _customerName, value); } }
-        public string Telephone { get { return _telephone; } set { Set(ref _telephone, value); } }
+        public string CustomerName { get { return _customerName; } set { Set(ref _customerName, value); CustomerNameChanged?.Invoke(this, EventArgs.Empty); } }
+        public string Telephone { get { return _telephone; } set { Set(ref _telephone, value); TelephoneChanged?.Invoke(this, EventArgs.Empty); } }
         public string QQ { get { return _qq; } set { Set(ref _qq, value); } }
         public string Email { get { return _email; } set { Set(ref _email, value); } }
         public string Contact { get { return _contact; } set { Set(ref _contact, value); } }
@@ -63,7 +63,11 @@ namespace BRALELIX.Mini.Entity.UserModel.Business
         /// <summary>税率(字典 STD005)</summary>
         public decimal? TaxRate { get { return _taxRate; } set { Set(ref _taxRate, value); } }
         /// <summary>需求来源(字典 CEC008)</summary>
-        public string RequestSource { get { return _requestSource; } set { Set(ref _requestSource, value); } }
+        public string RequestSource { get { return _requestSource; } set { Set(ref _requestSource, value); RequestSourceChanged?.Invoke(this, EventArgs.Empty); } }
+
+        // 代码中设置的值经 <属性名>Changed 事件推送到绑定的控件
+        [field: NonSerialized]
+        public event EventHandler CustomerNameChanged, TelephoneChanged, RequestSourceChanged;
         public List<BOM_DetailLineResult> DetailList { get { return _detailList; } set { Set(ref _detailList, value); } }
     }
 

@@ -16,6 +16,10 @@ namespace BRALELIX.Mini.Client.CRM
         /// 正在显示联系人的客户，同一行内移动单元格时不重复加载
         /// </summary>
         private Guid? _beforeCCompanyID = null;
+        /// <summary>
+        /// 正在加载列表（查询按钮的 Enabled 在模态编辑窗打开时也会变 false，不能当忙标志）
+        /// </summary>
+        private bool _isLoading = false;
 
         public frmCompanyInfoManage()
         {
@@ -25,33 +29,41 @@ namespace BRALELIX.Mini.Client.CRM
         #region 查询
         private void BindGrid()
         {
-            // 查询按钮的可用状态兼作忙标志
-            if (!this.btnSearch.Enabled) return;
+            // 加载中再来的翻页、查询、刷新直接丢弃
+            if (_isLoading) return;
+            _isLoading = true;
             this.btnSearch.Enabled = false;
 
-            CRM_CompanyInfoParam param = new CRM_CompanyInfoParam();
-            param.CompanyName = this.txtCompanyName.Text;
-            param.CompanyCode = this.txtCompanyCode.Text;
-            param.ShortName = this.txtShortName.Text;
-            param.CreatedName = this.txtCreatedName.Text;
-            // 客户、客户和供应商
-            param.CompanyTypes = "1,3";
-            param.PageIndex = this.pagCompanyInfo.PageIndex;
-            param.PageSize = this.pagCompanyInfo.PageSize;
-            ExeResult result = new CRM_CompanyLogic().GetCompanyInfoMastList(param);
-            if (this.IsWcfExeSuccess(result))
+            try
             {
-                PageList<CRM_CompanyInfoResult> pageList = result.Result as PageList<CRM_CompanyInfoResult> ?? new PageList<CRM_CompanyInfoResult>();
-                this.grdCompanyInfo.DataSource = new BindingSource { DataSource = pageList.ResultList ?? new List<CRM_CompanyInfoResult>() };
-                this.pagCompanyInfo.RecordCount = pageList.TotalCount;
-                this.pagCompanyInfo.Refresh();
-                if (this.grdCompanyInfo.Rows.Count == 0)
+                CRM_CompanyInfoParam param = new CRM_CompanyInfoParam();
+                param.CompanyName = this.txtCompanyName.Text;
+                param.CompanyCode = this.txtCompanyCode.Text;
+                param.ShortName = this.txtShortName.Text;
+                param.CreatedName = this.txtCreatedName.Text;
+                // 客户、客户和供应商
+                param.CompanyTypes = "1,3";
+                param.PageIndex = this.pagCompanyInfo.PageIndex;
+                param.PageSize = this.pagCompanyInfo.PageSize;
+                ExeResult result = new CRM_CompanyLogic().GetCompanyInfoMastList(param);
+                if (this.IsWcfExeSuccess(result))
                 {
-                    _beforeCCompanyID = null;
-                    this.ucCompanyDetail1.Search(null, null, false);
+                    PageList<CRM_CompanyInfoResult> pageList = result.Result as PageList<CRM_CompanyInfoResult> ?? new PageList<CRM_CompanyInfoResult>();
+                    this.grdCompanyInfo.DataSource = new BindingSource { DataSource = pageList.ResultList ?? new List<CRM_CompanyInfoResult>() };
+                    this.pagCompanyInfo.RecordCount = pageList.TotalCount;
+                    this.pagCompanyInfo.Refresh();
+                    if (this.grdCompanyInfo.Rows.Count == 0)
+                    {
+                        _beforeCCompanyID = null;
+                        this.ucCompanyDetail1.Search(null, null, false);
+                    }
                 }
             }
-            this.btnSearch.Enabled = true;
+            finally
+            {
+                this.btnSearch.Enabled = true;
+                _isLoading = false;
+            }
         }
 
         /// <summary>

@@ -623,8 +623,7 @@ namespace BRALELIX.Mini.Client.SPM
                     SetCustomerInfo(d);
                 }
                 // A customer name found in the CRM fills in an empty customerName. If none was
-                // found, the given telephone and name go into the bound boxes (a value set on
-                // _master in code does not reach its box under Mono).
+                // found, the given telephone and name go straight into the request.
                 if (!string.IsNullOrEmpty(ucTBCustomerName.Text))
                 {
                     if (string.IsNullOrEmpty(customerName))
@@ -634,8 +633,8 @@ namespace BRALELIX.Mini.Client.SPM
                 }
                 else
                 {
-                    ucTBTelephone.Text = telephone;
-                    ucTBCustomerName.Text = customerName;
+                    _master.Telephone = telephone;
+                    _master.CustomerName = customerName;
                 }
                 // The title prefers the customer name and falls back to the telephone.
                 if (!string.IsNullOrEmpty(customerName))
@@ -646,8 +645,8 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     this.Text = telephone + " - 客户需求";
                 }
-                // The request-source combo's SelectedValue is bound to RequestSource.
-                ucCbxRequestSource.SelectedValue = "电话";
+                // This value is bound to the request-source combo's SelectedValue.
+                this._master.RequestSource = "电话";
             }
         }
 
