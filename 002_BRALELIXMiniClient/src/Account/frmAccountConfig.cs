@@ -277,9 +277,9 @@ namespace BRALELIX.Mini.Client.Account
             line.UserGUID = Guid.NewGuid();
             _blAccoundLine.Add(line);
             //定位到当前行
-            string colName = this.dgvChildAccount.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
             try
             {
+                string colName = this.dgvChildAccount.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
                 this.dgvChildAccount.Focus();
                 this.dgvChildAccount.CurrentCell = this.dgvChildAccount[colName, this.dgvChildAccount.Rows.Count - 1];
                 this.dgvChildAccount.BeginEdit(false);
@@ -327,7 +327,7 @@ namespace BRALELIX.Mini.Client.Account
         /// <param name="e">传递的事件参数</param>
         private void btnSaveChildAcc_Click(object sender, EventArgs e)
         {
-            btnSaveChildAcc.Enabled = true;
+            btnSaveChildAcc.Enabled = false;
             if (ValidateData())
             {
                 ExeResult rs = null;
