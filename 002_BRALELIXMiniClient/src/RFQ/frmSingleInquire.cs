@@ -235,7 +235,7 @@ namespace BRALELIX.Mini.Client.RFQ
             // A failed TryParse leaves 0, so a blank or non-numeric quantity becomes 0.
             var qty = 0; int.TryParse(selectRow.Qty, out qty); _inquireResult.Qty = qty;
             var InvQty = 0; int.TryParse(selectRow.ExtpandItem, out InvQty); _inquireResult.InvQty = InvQty;
-            decimal mPrice = 0.0M; decimal.TryParse(selectRow.Price, out mPrice);
+            decimal mPrice = 0.0M; if (decimal.TryParse(selectRow.Price, out mPrice)) _inquireResult.Price = mPrice;
             _inquireResult.DataFrom = selectRow.FromWhere;
 
             //绑定
