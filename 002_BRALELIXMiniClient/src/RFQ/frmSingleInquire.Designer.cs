@@ -291,7 +291,7 @@ namespace BRALELIX.Mini.Client.RFQ
             this.txtBrand.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.txtBrand.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtBrand.EnterToNextControl = false;
-            this.txtBrand.Location = new System.Drawing.Point(252, 186);
+            this.txtBrand.Location = new System.Drawing.Point(177, 186);
             this.txtBrand.Name = "txtBrand";
             this.txtBrand.Size = new System.Drawing.Size(67, 21);
             this.txtBrand.TabIndex = 11;
@@ -326,7 +326,7 @@ namespace BRALELIX.Mini.Client.RFQ
             this.txtPackaging.Border.CornerType = DevComponents.DotNetBar.eCornerType.Square;
             this.txtPackaging.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
             this.txtPackaging.EnterToNextControl = false;
-            this.txtPackaging.Location = new System.Drawing.Point(177, 186);
+            this.txtPackaging.Location = new System.Drawing.Point(252, 186);
             this.txtPackaging.Name = "txtPackaging";
             this.txtPackaging.Size = new System.Drawing.Size(67, 21);
             this.txtPackaging.TabIndex = 12;
