@@ -455,6 +455,9 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     ShowMessage("报价信息保存成功！");
                 }
+                // Mono keeps the same row current when the list is refilled, so the price history
+                // of the inquired line is searched again only once the model is forgotten.
+                _sModel = string.Empty;
                 ucBtnSearch_Click(ucBtnSearch, new EventArgs());
             }
         }
