@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using System.Windows.Forms;
 using BRALELIX.Mini.Client.Logic.Business;
 using BRALELIX.Mini.Client.Logic.Public;
@@ -295,7 +296,8 @@ namespace BRALELIX.Mini.Client.SPM
             BOM_DetailLineResult line = new BOM_DetailLineResult();
             InitListData(line);
             _blLine.Add(line);
-            string FirstColumnName = this.dgvLine.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
+            // Mono's GetFirstColumn finds no column: the first visible one in display order.
+            string FirstColumnName = this.dgvLine.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Name;
             try
             {
                 this.dgvLine.Focus();
@@ -340,7 +342,8 @@ namespace BRALELIX.Mini.Client.SPM
             // Pasted columns are matched to grid columns in on-screen order, not designer order,
             // because users can reorder columns. Pasted columns beyond the displayed count are
             // dropped.
-            int[] displayIndex = new int[dgvLine.Columns.GetColumnCount(DataGridViewElementStates.Displayed)];
+            // Mono's GetColumnCount counts no column: the displayed ones are counted here.
+            int[] displayIndex = new int[dgvLine.Columns.Cast<DataGridViewColumn>().Count(c => c.Displayed)];
             List<DataGridViewColumn> dgCols = new List<DataGridViewColumn>();
             Type[] colTypeArr = new Type[displayIndex.Length];
             foreach (DataGridViewColumn dgc in dgvLine.Columns)
@@ -389,9 +392,10 @@ namespace BRALELIX.Mini.Client.SPM
                                     inp[rowCount, colCount] = System.Text.RegularExpressions.Regex.Replace(inp[rowCount, colCount], @"[^-0-9\.]+", "");
                                 }
                             }
-                            // A cell whose text the grid cannot convert is skipped, and the rest
-                            // of the row is still filled.
-                            dgvLine[displayIndex[colCount], rIndex].Value = inp[rowCount, colCount];
+                            // The text is converted to the column's type (Mono's grid does not
+                            // convert it); a cell whose text cannot be converted is skipped, and
+                            // the rest of the row is still filled.
+                            dgvLine[displayIndex[colCount], rIndex].Value = colTypeArr[colCount] == null ? inp[rowCount, colCount] : Convert.ChangeType(inp[rowCount, colCount], colTypeArr[colCount]);
                         }
                         catch { }
                     }
