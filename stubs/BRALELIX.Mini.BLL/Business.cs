@@ -132,7 +132,7 @@ namespace BRALELIX.Mini.BLL.Business
             Check(param, false);
             var h = db.Boms.FirstOrDefault(b => b.CompanyID == co && b.Item.BOMGUID == param.BOMGUID);
             if (h == null) throw Store.Refuse("该需求单不存在！");
-            foreach (string name in new[] { "CallGUID", "Telephone", "QQ", "Email", "CustomerName", "CustomerGUID", "Address", "TaxRate", "CurrencyCode", "RequestSource" })
+            foreach (string name in new[] { "CallGUID", "Telephone", "QQ", "Email", "Contact", "CustomerName", "CustomerGUID", "Address", "TaxRate", "CurrencyCode", "RequestSource" })
             {
                 PropertyInfo p = typeof(BOM_MasterResult).GetProperty(name);
                 p.SetValue(h.Item, p.GetValue(param, null), null);

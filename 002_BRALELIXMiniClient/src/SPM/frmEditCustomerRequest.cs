@@ -534,6 +534,7 @@ namespace BRALELIX.Mini.Client.SPM
                                 masterResult.Telephone = _master.Telephone;
                                 masterResult.QQ = _master.QQ;
                                 masterResult.Email = _master.Email;
+                                masterResult.Contact = _master.Contact;
                                 masterResult.CustomerName = _master.CustomerName;
                                 masterResult.CustomerGUID = _master.CustomerGUID;
                                 masterResult.Address = _master.Address;
