@@ -174,11 +174,13 @@ namespace BRALELIX.Mini.Client.SPM
             int inquiryID = drv["InquireID"] == DBNull.Value ? 0 : Convert.ToInt32(drv["InquireID"]);
             ChangeSetStatusButtonText(drv);
 
-            if (_sModel == sModel && sCompanyName == _sCompanyName && inquiryID != _inquiryID)
+            // Only a change of the same line's inquiry (a price just taken) skips the search.
+            if (_sModel == sModel && sCompanyName == _sCompanyName && inquiryID != _inquiryID && iLineID == _bdLineID)
                 return;
 
             _sModel = sModel;
             _bdLineID = iLineID;
+            _inquiryID = inquiryID;
             _sCompanyName = sCompanyName;
             ucSPrice.Search(_sModel, _sCompanyName, _bdLineID, inquiryID);
         }
