@@ -309,7 +309,8 @@ namespace BRALELIX.Mini.Client.SPM
             }
             else
             {
-                dgvr.Cells["col" + colPre + "ReceivableAmount"].Value = "";
+                // The bound decimal column takes no text: DBNull leaves the cell empty.
+                dgvr.Cells["col" + colPre + "ReceivableAmount"].Value = DBNull.Value;
             }
             if (pAmount > 0)
             {
