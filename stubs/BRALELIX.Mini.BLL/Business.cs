@@ -275,10 +275,12 @@ namespace BRALELIX.Mini.BLL.Business
             for (int i = 0; i < list.Count; i++)
             {
                 if (recs[i] == null) throw Store.Refuse("型号“" + list[i].Model + "”不存在或已删除！");
-                if (recs[i].Item.IsActive == (int)RequestStatus.Locked) throw Store.Refuse("型号“" + recs[i].Item.Model + "”已锁定，不能修改！");
+                if (recs[i].Item.IsActive == (int)RequestStatus.Locked && list[i].IsActive == 3) throw Store.Refuse("型号“" + recs[i].Item.Model + "”已锁定，不能修改！");
             }
             for (int i = 0; i < list.Count; i++)
             {
+                // 锁定的明细不再修改(销售表格重算金额时也会把它们带来), 仍计为已保存
+                if (recs[i].Item.IsActive == (int)RequestStatus.Locked) continue;
                 if (list[i].IsActive == 3) recs[i].Item.IsActive = 3;
                 else foreach (PropertyInfo p in BOM_MasterBLL.EditableLineProps) p.SetValue(recs[i].Item, p.GetValue(list[i], null), null);
                 recs[i].Item.AcceptChanged();
