@@ -418,7 +418,6 @@ namespace BRALELIX.Mini.Client.CRM
                 }
                 else
                 {
-                    entity.CCompanyID = Guid.NewGuid();//开单位代码
                     result = logic.Add(entity);
                 }
                 if (IsWcfExeSuccess(result))
