@@ -55,7 +55,7 @@ namespace BRALELIX.Mini.Client.CRM
             this.grdContacts.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.grdContacts.RowTemplate.Height = 23;
             this.grdContacts.SelectAllSignVisible = false;
-            this.grdContacts.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.grdContacts.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.RowHeaderSelect;
             this.grdContacts.Size = new System.Drawing.Size(942, 248);
             this.grdContacts.TabIndex = 0;
             this.grdContacts.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.grdContacts_UserDeletingRow);

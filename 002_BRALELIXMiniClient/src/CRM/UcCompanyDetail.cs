@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Windows.Forms;
 using BRALELIX.Mini.Entity.UserModel.Business;
 
@@ -25,11 +24,6 @@ namespace BRALELIX.Mini.Client.CRM
         public Guid? CCompanyID { get; set; }
 
         /// <summary>
-        /// 表格里编辑的联系人
-        /// </summary>
-        private BindingList<CRM_CompanyContactsResult> _contacts;
-
-        /// <summary>
         /// 已删除的已保存联系人（IsActive = 3），随单位一起提交
         /// </summary>
         private List<CRM_CompanyContactsResult> _delContacts = new List<CRM_CompanyContactsResult>();
@@ -43,8 +37,10 @@ namespace BRALELIX.Mini.Client.CRM
             {
                 this.grdContacts.EndEdit();
                 List<CRM_CompanyContactsResult> list = new List<CRM_CompanyContactsResult>();
-                foreach (CRM_CompanyContactsResult item in _contacts)
+                foreach (DataGridViewRow row in this.grdContacts.Rows)
                 {
+                    if (row.IsNewRow) continue;
+                    CRM_CompanyContactsResult item = GetContact(row);
                     if (!IsBlank(item)) list.Add(item);
                 }
                 return list;
@@ -77,12 +73,19 @@ namespace BRALELIX.Mini.Client.CRM
         {
             this.CCompanyID = ccompanyID;
             _delContacts = new List<CRM_CompanyContactsResult>();
-            // 先去掉新增行再换数据源，换好后再按需打开编辑
+            // 表格不绑定数据源（Mono 下绑定列表的表格在新增行输入后出错），每行的 Tag 是它的联系人。
+            // 先取消新增行的编辑：Mono 在当前单元格进入新增行时即视为在编辑，不取消则换行后不再出现新增行
+            this.grdContacts.CancelEdit();
             this.grdContacts.AllowUserToAddRows = false;
-            this.grdContacts.DataSource = null;
-            _contacts = new BindingList<CRM_CompanyContactsResult>(contacts == null ? new List<CRM_CompanyContactsResult>() : new List<CRM_CompanyContactsResult>(contacts));
-            _contacts.AddingNew += new AddingNewEventHandler(_contacts_AddingNew);
-            this.grdContacts.DataSource = _contacts;
+            this.grdContacts.Rows.Clear();
+            if (contacts != null)
+            {
+                foreach (CRM_CompanyContactsResult item in contacts)
+                {
+                    int i = this.grdContacts.Rows.Add(item.ContactName, item.Telephone, item.Mobile, item.QQ, item.Email, item.DataSource);
+                    this.grdContacts.Rows[i].Tag = item;
+                }
+            }
 
             this.grdContacts.ReadOnly = !isEdit;
             this.grdContacts.AllowUserToAddRows = isEdit;
@@ -90,16 +93,10 @@ namespace BRALELIX.Mini.Client.CRM
         }
 
         #region 表格事件
-        private void _contacts_AddingNew(object sender, AddingNewEventArgs e)
-        {
-            // 表格新增的联系人自带GUID
-            e.NewObject = new CRM_CompanyContactsResult { ContactGUID = Guid.NewGuid(), CCompanyID = this.CCompanyID };
-        }
-
         private void grdContacts_UserDeletingRow(object sender, DataGridViewRowCancelEventArgs e)
         {
-            CRM_CompanyContactsResult item = e.Row.DataBoundItem as CRM_CompanyContactsResult;
-            if (item == null) return;
+            if (e.Row.IsNewRow) return;
+            CRM_CompanyContactsResult item = GetContact(e.Row);
             if (!IsBlank(item) && MessageBox.Show("是否删除联系人" + item.ContactName + "？", "删除提示", MessageBoxButtons.OKCancel) != DialogResult.OK)
             {
                 e.Cancel = true;
@@ -113,6 +110,26 @@ namespace BRALELIX.Mini.Client.CRM
             }
         }
         #endregion
+
+        /// <summary>
+        /// 行的联系人（表格新增的行建一个带GUID的），写入单元格的值
+        /// </summary>
+        private CRM_CompanyContactsResult GetContact(DataGridViewRow row)
+        {
+            CRM_CompanyContactsResult item = row.Tag as CRM_CompanyContactsResult;
+            if (item == null)
+            {
+                item = new CRM_CompanyContactsResult { ContactGUID = Guid.NewGuid(), CCompanyID = this.CCompanyID };
+                row.Tag = item;
+            }
+            item.ContactName = row.Cells["colContactName"].Value as string;
+            item.Telephone = row.Cells["colTelephone"].Value as string;
+            item.Mobile = row.Cells["colMobile"].Value as string;
+            item.QQ = row.Cells["colQQ"].Value as string;
+            item.Email = row.Cells["colEmail"].Value as string;
+            item.DataSource = row.Cells["colDataSource"].Value as string;
+            return item;
+        }
 
         private static bool IsBlank(CRM_CompanyContactsResult item)
         {
