@@ -206,6 +206,23 @@ namespace DevComponents.DotNetBar.Controls
         public bool HighlightSelectedColumnHeaders { get; set; } = true;
         public bool PaintEnhancedSelection { get; set; } = true;
         public bool SelectAllSignVisible { get; set; } = true;
+
+        /// <summary>Mono's Delete key removes the selected rows without raising UserDeletingRow; it is raised here for each
+        /// of them first, and a row whose deletion is cancelled is left unselected, so it stays.</summary>
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Delete && AllowUserToDeleteRows && Type.GetType("Mono.Runtime") != null)
+            {
+                foreach (DataGridViewRow row in new System.Collections.ArrayList(SelectedRows))
+                {
+                    if (row.IsNewRow) continue;
+                    DataGridViewRowCancelEventArgs args = new DataGridViewRowCancelEventArgs(row);
+                    OnUserDeletingRow(args);
+                    if (args.Cancel) row.Selected = false;
+                }
+            }
+            return base.ProcessDataGridViewKey(e);
+        }
     }
 
     /// <summary>Grid column whose cells show a date and are edited with a DateTimeInput; an empty editor stores null.</summary>
