@@ -58,6 +58,8 @@ namespace BRALELIX.Mini.Entity.UserModel.Public
     [Serializable]
     public class PUB_CompanyInfoResult
     {
+        /// <summary>1 客户, 2 供应商, 3 客户及供应商</summary>
+        public int? CompanyType { get; set; }
         public string CompanyName { get; set; }
         public string CompanyCode { get; set; }
         public string ShortName { get; set; }
