@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Entity.UserModel.Business;
@@ -32,19 +33,26 @@ namespace BRALELIX.Mini.Client.CRM
                     {
                         dr.Selected = true;
                         // The current cell must be in a visible column, and the two ID columns are
-                        // hidden, so the first visible column of the matched row is used.
-                        this.grdCompanyInfo.CurrentCell = dr.Cells[this.grdCompanyInfo.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name];
+                        // hidden, so the first visible cell of the matched row is used (Mono's
+                        // Columns.GetFirstColumn always returns null).
+                        this.grdCompanyInfo.CurrentCell = dr.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
                         break;
                     }
                 }
             }
         }
 
+        /// <summary>
+        /// Set while a load is running. The search button's Enabled cannot serve as this flag: under
+        /// Mono it also reads false while a modal editor is open, so the refresh after a save was dropped.
+        /// </summary>
+        private bool _isLoading = false;
         private void BindGrid()
         {
-            // The enabled state of the search button doubles as a busy flag. A page change, a
-            // search or a refresh that arrives while a load is running is dropped, not queued.
-            if (!this.btnSearch.Enabled) return;
+            // A page change, a search or a refresh that arrives while a load is running is dropped,
+            // not queued.
+            if (_isLoading) return;
+            _isLoading = true;
             this.btnSearch.Enabled = false;
 
             //2、获得Logic
@@ -81,6 +89,7 @@ namespace BRALELIX.Mini.Client.CRM
             }
 
             this.btnSearch.Enabled = true;
+            _isLoading = false;
         }
 
         private void BindDtl(Guid? ccompanyID)
@@ -138,8 +147,11 @@ namespace BRALELIX.Mini.Client.CRM
             if (IsWcfExeSuccess(result))
             {
                 // The row is removed locally instead of reloading, so the page shows one row fewer
-                // until the next search.
+                // until the next search. Under Mono, Rows.RemoveAt on a bound grid leaves the item in
+                // the bound list (the rows would show shifted values), so it is taken out there too.
+                object item = this.grdCompanyInfo.CurrentRow.DataBoundItem;
                 this.grdCompanyInfo.Rows.RemoveAt(this.grdCompanyInfo.Rows.IndexOf(this.grdCompanyInfo.CurrentRow));
+                ((BindingSource)this.grdCompanyInfo.DataSource).List.Remove(item);
 
                 int count = this.pagCompanyInfo.RecordCount;
                 count--;
