@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.Controls;
 
@@ -29,7 +30,18 @@ namespace BRALELIX.Mini.Controls
         /// </summary>
         [DefaultValue(false)]
         public bool ShowRowNo { get; set; }
+
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Content)]
+        public new UcDataGridViewColumnCollection Columns
+        {
+            get { return (UcDataGridViewColumnCollection)base.Columns; }
+        }
         #endregion
+
+        protected override DataGridViewColumnCollection CreateColumnsInstance()
+        {
+            return new UcDataGridViewColumnCollection(this);
+        }
 
         #region 行号
         protected override void OnRowPostPaint(DataGridViewRowPostPaintEventArgs e)
@@ -46,5 +58,33 @@ namespace BRALELIX.Mini.Controls
                 rect, foreColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
         }
         #endregion
+    }
+
+    /// <summary>
+    /// 表格的列集合：Mono 的 GetFirstColumn、GetColumnCount 按列 State 筛选不对（取不到列、计数不对），这里按列自身的 Visible、Displayed 等属性判断
+    /// </summary>
+    public class UcDataGridViewColumnCollection : DataGridViewColumnCollection
+    {
+        public UcDataGridViewColumnCollection(DataGridView dataGridView)
+            : base(dataGridView)
+        {
+        }
+
+        public new int GetColumnCount(DataGridViewElementStates includeFilter)
+        {
+            return this.Cast<DataGridViewColumn>().Count(c => (GetState(c) & includeFilter) == includeFilter);
+        }
+
+        public new DataGridViewColumn GetFirstColumn(DataGridViewElementStates includeFilter)
+        {
+            return this.Cast<DataGridViewColumn>().Where(c => (GetState(c) & includeFilter) == includeFilter).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+        }
+
+        private static DataGridViewElementStates GetState(DataGridViewColumn c)
+        {
+            return (c.Visible ? DataGridViewElementStates.Visible : 0) | (c.Displayed ? DataGridViewElementStates.Displayed : 0)
+                | (c.Frozen ? DataGridViewElementStates.Frozen : 0) | (c.ReadOnly ? DataGridViewElementStates.ReadOnly : 0)
+                | (c.Selected ? DataGridViewElementStates.Selected : 0);
+        }
     }
 }

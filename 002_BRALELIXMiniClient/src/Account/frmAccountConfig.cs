@@ -277,9 +277,9 @@ namespace BRALELIX.Mini.Client.Account
             line.UserGUID = Guid.NewGuid();
             _blAccoundLine.Add(line);
             //定位到当前行
+            string colName = this.dgvChildAccount.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
             try
             {
-                string colName = this.dgvChildAccount.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
                 this.dgvChildAccount.Focus();
                 this.dgvChildAccount.CurrentCell = this.dgvChildAccount[colName, this.dgvChildAccount.Rows.Count - 1];
                 this.dgvChildAccount.BeginEdit(false);

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Windows.Forms;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Entity.UserModel.Business;
@@ -33,9 +32,8 @@ namespace BRALELIX.Mini.Client.CRM
                     {
                         dr.Selected = true;
                         // The current cell must be in a visible column, and the two ID columns are
-                        // hidden, so the first visible cell of the matched row is used (Mono's
-                        // Columns.GetFirstColumn always returns null).
-                        this.grdCompanyInfo.CurrentCell = dr.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+                        // hidden, so the first visible column of the matched row is used.
+                        this.grdCompanyInfo.CurrentCell = dr.Cells[this.grdCompanyInfo.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name];
                         break;
                     }
                 }

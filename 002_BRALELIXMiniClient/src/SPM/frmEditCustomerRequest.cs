@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
-using System.Linq;
 using System.Windows.Forms;
 using BRALELIX.Mini.Client.Logic.Business;
 using BRALELIX.Mini.Client.Logic.Public;
@@ -296,8 +295,7 @@ namespace BRALELIX.Mini.Client.SPM
             BOM_DetailLineResult line = new BOM_DetailLineResult();
             InitListData(line);
             _blLine.Add(line);
-            // Mono's GetFirstColumn finds no column: the first visible one in display order.
-            string FirstColumnName = this.dgvLine.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).First().Name;
+            string FirstColumnName = this.dgvLine.Columns.GetFirstColumn(DataGridViewElementStates.Visible).Name;
             try
             {
                 this.dgvLine.Focus();
@@ -342,8 +340,7 @@ namespace BRALELIX.Mini.Client.SPM
             // Pasted columns are matched to grid columns in on-screen order, not designer order,
             // because users can reorder columns. Pasted columns beyond the displayed count are
             // dropped.
-            // Mono's GetColumnCount counts no column: the displayed ones are counted here.
-            int[] displayIndex = new int[dgvLine.Columns.Cast<DataGridViewColumn>().Count(c => c.Displayed)];
+            int[] displayIndex = new int[dgvLine.Columns.GetColumnCount(DataGridViewElementStates.Displayed)];
             List<DataGridViewColumn> dgCols = new List<DataGridViewColumn>();
             Type[] colTypeArr = new Type[displayIndex.Length];
             foreach (DataGridViewColumn dgc in dgvLine.Columns)
