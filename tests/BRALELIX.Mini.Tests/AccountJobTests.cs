@@ -24,15 +24,6 @@ namespace BRALELIX.Mini.Tests
     public class AccountJobTests
     {
         #region helpers
-        /// <summary>Registers a company of its own with the login boss/pw and signs in there.</summary>
-        static string LoginNewCompany()
-        {
-            string name = "Ac" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Assert.Equal(ExeComplete.Success, new UserLogic().Regist(new SYS_UserAccountParam { CompanyName = name, Account = "boss", PWD = CommonUtils.MD5("pw") }).Complete);
-            Session.Login(name, "boss", "pw");
-            return name;
-        }
-
         static frmAccountConfig OpenConfig()
         {
             var config = new frmAccountConfig();
@@ -88,7 +79,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void CompanyInfo_LoadsTheSignedInCompany_NeedsACode_SavedChangesLoadAfterANewLogin()
         {
-            string company = LoginNewCompany();
+            string company = Session.LoginNewCompany();
             Ui.Run(() =>
             {
                 var config = OpenConfig();
@@ -114,7 +105,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void ChangePassword_ServerChecksTheOldOne_NewOneTwice_ThenOnlyTheNewOneLogsIn()
         {
-            string company = LoginNewCompany();
+            string company = Session.LoginNewCompany();
             Ui.Run(() =>
             {
                 var config = OpenConfig();
@@ -135,7 +126,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void SubAccounts_AddedRowIsStoredAndListed_BadMobileOrEmailRefused_DeletedRowInactive()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             var messages = Ui.Run(() =>
             {
                 var config = OpenConfig();
@@ -173,7 +164,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void Feedback_ListPages_DoubleClickShowsReadOnly_AddChecksRequiredFieldsAndStores()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             for (int i = 1; i <= 20; i++)
                 new SYS_QuestionnaireLogic().Add(new SYS_QuestionnaireResult { ModuleName = "M" + i, QuestionDesc = "Entry " + i });
             Ui.Run(() =>

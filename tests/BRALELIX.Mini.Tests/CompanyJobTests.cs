@@ -22,14 +22,6 @@ namespace BRALELIX.Mini.Tests
     public class CompanyJobTests
     {
         #region helpers
-        /// <summary>Registers a company of its own (so the customers and suppliers it sees are its own) and signs in there.</summary>
-        static void LoginNewCompany()
-        {
-            string name = "Co" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Assert.Equal(ExeComplete.Success, new UserLogic().Regist(new SYS_UserAccountParam { CompanyName = name, Account = "boss", PWD = CommonUtils.MD5("pw") }).Complete);
-            Session.Login(name, "boss", "pw");
-        }
-
         /// <summary>Stores a company with one contact per name, as an earlier save would have.</summary>
         static void AddCompany(string name, int type, params string[] contacts)
         {
@@ -117,7 +109,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void SearchIsPagedAndSelectingACompanyShowsItsContacts()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             for (int i = 1; i <= 21; i++) AddCompany("Page" + i.ToString("00"), 1, "Contact" + i);
             AddCompany("Mixed Both", 3, "Both1");
             AddCompany("Mixed Customer", 1);
@@ -145,7 +137,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void AddCustomerFromTheDirectoryWithContactsAddedAndRemoved()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             List<string> notices = null;
             var messages = Ui.Run(() =>
             {
@@ -180,7 +172,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void EditSupplierByDoubleClickSavesChangesAndARemovedContact()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddCompany("Gamma Supply", 2, "Kim", "Lee");
             List<string> notices = null;
             var messages = Ui.Run(() =>
@@ -217,7 +209,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void DeleteTickedCustomersAndTheCurrentSupplierAfterConfirmation()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             foreach (string name in new[] { "Del A", "Del B", "Del C" }) AddCompany(name, 1);
             foreach (string name in new[] { "Del S1", "Del S2" }) AddCompany(name, 2);
             List<string> customerNotices = null, supplierNotices = null;

@@ -9,14 +9,6 @@ namespace BRALELIX.Mini.Tests
     [Collection("client")]
     public class LoginTests
     {
-        static void TypeLogin(frmLogin login, string company, string account, string password)
-        {
-            Ui.Find<Control>(login, "txtCompanyName").Text = company;
-            Ui.Find<Control>(login, "txtEmpCode").Text = account;
-            Ui.Find<Control>(login, "txtEmpPwd").Text = password;
-            Ui.Click(Ui.Find<Control>(login, "btnLogin"));
-        }
-
         [Fact]
         public void SeedLoginOpensTheMainWindow()
         {
@@ -25,7 +17,7 @@ namespace BRALELIX.Mini.Tests
             {
                 var login = new frmLogin();
                 login.Show();
-                TypeLogin(login, Session.Company, Session.Account, Session.Password);
+                Session.TypeLogin(login, Session.Company, Session.Account, Session.Password);
                 Assert.True(Ui.WaitFor(() => (main = Application.OpenForms.OfType<frmMain>().FirstOrDefault()) != null));
                 Assert.False(login.Visible);
             });
@@ -41,8 +33,8 @@ namespace BRALELIX.Mini.Tests
             {
                 var login = new frmLogin();
                 login.Show();
-                TypeLogin(login, Session.Company, Session.Account, "");
-                TypeLogin(login, Session.Company, Session.Account, "wrong");
+                Session.TypeLogin(login, Session.Company, Session.Account, "");
+                Session.TypeLogin(login, Session.Company, Session.Account, "wrong");
                 Assert.Empty(Application.OpenForms.OfType<frmMain>());
             });
             Assert.Equal(2, messages.Count);

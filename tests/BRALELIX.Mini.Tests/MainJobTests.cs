@@ -39,24 +39,6 @@ namespace BRALELIX.Mini.Tests
     public class MainJobTests
     {
         #region helpers
-        /// <summary>Registers a company of its own (so its calls, settings and grids are its own) and signs in there.</summary>
-        static string LoginNewCompany()
-        {
-            string name = "Co" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            var er = new UserLogic().Regist(new SYS_UserAccountParam { CompanyName = name, Account = "boss", PWD = CommonUtils.MD5("pw") });
-            Assert.Equal(ExeComplete.Success, er.Complete);
-            Session.Login(name, "boss", "pw");
-            return name;
-        }
-
-        static void TypeLogin(frmLogin login, string company, string account, string password)
-        {
-            Ui.Find<Control>(login, "txtCompanyName").Text = company;
-            Ui.Find<Control>(login, "txtEmpCode").Text = account;
-            Ui.Find<Control>(login, "txtEmpPwd").Text = password;
-            Ui.Click(Ui.Find<Control>(login, "btnLogin"));
-        }
-
         /// <summary>Opens the main window with the phone box opened afresh (handlers of earlier windows dropped).</summary>
         static frmMain OpenMain(string phoneTip)
         {
@@ -212,10 +194,10 @@ namespace BRALELIX.Mini.Tests
                     login.Show();
                     Ui.Click(Ui.Find<Control>(login, "cbxLock"));
                     Assert.True(Ui.Find<Control>(login, "txtCompanyName").Enabled);
-                    TypeLogin(login, "", Session.Account, Session.Password);
-                    TypeLogin(login, Session.Company, "", Session.Password);
+                    Session.TypeLogin(login, "", Session.Account, Session.Password);
+                    Session.TypeLogin(login, Session.Company, "", Session.Password);
                     Ui.Find<CheckBox>(login, "cbxRememberPWD").Checked = true;
-                    TypeLogin(login, Session.Company, Session.Account, Session.Password);
+                    Session.TypeLogin(login, Session.Company, Session.Account, Session.Password);
                     Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<frmMain>().Any()));
 
                     // the next start
@@ -265,7 +247,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void IncomingCall_IsLoggedByThePhoneRules_ListedInColour_AndOpensARequestForTheNumber()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             Ui.Run(() =>
             {
                 GlobalVar.PhoneSetup.CallInReplacePrefixCount = 1;
@@ -311,7 +293,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void PhoneBox_StatusShowsOnTheIcon_DiallingFromAnInquiryRecordsTheFinishedCall()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             Environment.SetEnvironmentVariable("UBOX_HOOKOFF", "1");
             try
             {
@@ -357,7 +339,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void PhoneSettings_AreSavedToTheServer_AndUsedByTheCallPanel()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             var messages = Ui.Run(() =>
             {
                 var main = OpenMain("设备已接入");
@@ -396,13 +378,13 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void ClosingTheMainWindow_SavesGridColumns_LogsOut_ClosesTheBox_AndEnds()
         {
-            string company = LoginNewCompany();
+            string company = Session.LoginNewCompany();
             Ui.Run(() =>
             {
                 var login = new frmLogin();
                 login.Show();
                 Ui.Click(Ui.Find<Control>(login, "cbxLock"));
-                TypeLogin(login, company, "boss", "pw");
+                Session.TypeLogin(login, company, "boss", "pw");
                 frmMain main = null;
                 Assert.True(Ui.WaitFor(() => (main = Application.OpenForms.OfType<frmMain>().FirstOrDefault()) != null));
 
@@ -429,7 +411,7 @@ namespace BRALELIX.Mini.Tests
                 var again = new frmLogin();
                 again.Show();
                 Ui.Click(Ui.Find<Control>(again, "cbxLock"));
-                TypeLogin(again, company, "boss", "pw");
+                Session.TypeLogin(again, company, "boss", "pw");
                 frmMain main = null;
                 Assert.True(Ui.WaitFor(() => (main = Application.OpenForms.OfType<frmMain>().FirstOrDefault()) != null));
                 Assert.False(Ui.Find<DataGridView>(main, "dgvCustomerRequest").Columns["colRQBrand"].Visible);

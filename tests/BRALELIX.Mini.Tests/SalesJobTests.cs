@@ -31,13 +31,6 @@ namespace BRALELIX.Mini.Tests
     public class SalesJobTests
     {
         #region helpers
-        static void LoginNewCompany()
-        {
-            string name = "Sa" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            Assert.Equal(ExeComplete.Success, new UserLogic().Regist(new SYS_UserAccountParam { CompanyName = name, Account = "boss", PWD = CommonUtils.MD5("pw") }).Complete);
-            Session.Login(name, "boss", "pw");
-        }
-
         static void AddRequest(string customer, params BOM_DetailLineResult[] lines)
         {
             var master = new BOM_MasterResult { CustomerName = customer, Telephone = "0755-8888", Contact = "Qian", CurrencyCode = "RMB", TaxRate = 0, DetailList = lines.ToList() };
@@ -114,7 +107,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void Search_FiltersByKeywordDateAndStatus_PagesByTwenty_AndTheFiveTabsShowTheSameRows()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Page Co", Enumerable.Range(1, 21).Select(i => Line("PG" + i.ToString("00"), i)).ToArray());
             var inquired = Line("XK1");
             inquired.IsInquiry = true;
@@ -162,7 +155,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void GridEdits_GiveProfitMarginAndAmounts_AndStampWhoAndWhen()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Edit Co", Line("ED1", 3));
             Ui.Run(() =>
             {
@@ -203,7 +196,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void SetStatus_StampsTheTickedRows_AndLockedRowsTurnReadOnly()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Status Co", Line("ST1"), Line("ST2"), Line("ST3"));
             var messages = Ui.Run(() =>
             {
@@ -251,7 +244,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void DeleteAndSave_SendTheChangedLines_AndASearchShowsTheSavedValues()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Save Co", Line("SV1", 1), Line("SV2", 2), Line("SV3", 3));
             Ui.Run(() =>
             {
@@ -280,7 +273,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void PriceHistory_ShowsEarlierPricesOfTheModel_AndTakingAnInquiryFillsTheLine()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             var sold = Line("HP1", 2);
             sold.QuotePrice = 1.5m;
             sold.SalesPrice = 1.4m;
@@ -319,7 +312,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void NewRequest_LoadsItsLists_FindsTheCustomerByTelephone_TakesTypedAndPastedLines_AndChecksItsFields()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             Assert.Equal(ExeComplete.Success, new CRM_CompanyLogic().Add(new CRM_CompanyInfoResult { CompanyName = "Tel Co", CompanyType = 1, Address = "Road 1",
                 ContractList = new[] { new CRM_CompanyContactsResult { ContactName = "Zhao", Telephone = "0755-7777", Email = "z@tel.example", QQ = "123" } }.ToList() }).Complete);
             Ui.Run(() =>
@@ -372,7 +365,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void EditRequest_ByDoubleClick_SavesTheChangedContactAndLines_AndRefreshesTheList()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Change Co", Line("E1", 1), Line("E2", 2));
             Ui.Run(() =>
             {
@@ -403,7 +396,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void SelectCompany_SearchesByNamePaged_OkOrDoubleClickHandsTheChosenRowBack()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             for (int i = 1; i <= 21; i++)
                 Assert.Equal(ExeComplete.Success, new CRM_CompanyLogic().Add(new CRM_CompanyInfoResult { CompanyName = "Sel Co " + i.ToString("00"), CompanyType = 1,
                     ContractList = new[] { new CRM_CompanyContactsResult { ContactName = "C" + i, Telephone = "021-00" + i.ToString("00") } }.ToList() }).Complete);
@@ -450,7 +443,7 @@ namespace BRALELIX.Mini.Tests
         [Fact]
         public void FindByMarket_OpensTheMarketSearchOnTheSelectedLinesModel()
         {
-            LoginNewCompany();
+            Session.LoginNewCompany();
             AddRequest("Market Co", Line("MK1"), Line("MK2"));
             Ui.Run(() =>
             {

@@ -7,8 +7,10 @@ using System.Threading;
 using System.Windows.Forms;
 using BRALELIX.Mini.Client.Common;
 using BRALELIX.Mini.Client.Entry;
+using BRALELIX.Mini.Client.Logic;
 using BRALELIX.Mini.Client.Logic.SYS;
 using BRALELIX.Mini.Entity.UserModel.Account;
+using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Utility;
 using Xunit;
 
@@ -127,6 +129,24 @@ namespace BRALELIX.Mini.Tests
             MySession.UserName = rs.UserName;
             MySession.UserGUID = rs.UserGUID;
             new SYS_ManageLogic().LoginSuccessInitData();
+        }
+
+        /// <summary>Registers a company of its own with the login boss/pw (so the data it sees is its own) and signs in there.</summary>
+        public static string LoginNewCompany()
+        {
+            string name = "Co" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            Assert.Equal(ExeComplete.Success, new UserLogic().Regist(new SYS_UserAccountParam { CompanyName = name, Account = "boss", PWD = CommonUtils.MD5("pw") }).Complete);
+            Login(name, "boss", "pw");
+            return name;
+        }
+
+        /// <summary>Fills frmLogin's boxes and clicks 登录, as a user does.</summary>
+        public static void TypeLogin(BRALELIX.Mini.Client.frmLogin login, string company, string account, string password)
+        {
+            Ui.Find<Control>(login, "txtCompanyName").Text = company;
+            Ui.Find<Control>(login, "txtEmpCode").Text = account;
+            Ui.Find<Control>(login, "txtEmpPwd").Text = password;
+            Ui.Click(Ui.Find<Control>(login, "btnLogin"));
         }
     }
 }
