@@ -257,8 +257,11 @@ namespace BRALELIX.Mini.BLL.Business
         private static List<BOM_DetailLineResult> HisLines(BOM_MasterParam param, SessionInfo session, Func<BOM_DetailLineResult, bool> filter)
         {
             Guid co = Store.Co(session);
-            return Store.Db.Lines.Where(l => l.CompanyID == co && l.Item.IsActive != 3 && Store.Same(l.Item.Model, param.Keyword) && filter(l.Item))
+            List<BOM_DetailLineResult> lines = Store.Db.Lines.Where(l => l.CompanyID == co && l.Item.IsActive != 3 && Store.Same(l.Item.Model, param.Keyword) && filter(l.Item))
                 .OrderByDescending(l => l.ID).Select(l => l.Item).ToList();
+            foreach (BOM_DetailLineResult line in lines)
+                line.CustomerName = Store.Db.Boms.Where(b => b.Item.BOMGUID == line.BOMGUID).Select(b => b.Item.CustomerName).FirstOrDefault();
+            return lines;
         }
         #endregion
     }

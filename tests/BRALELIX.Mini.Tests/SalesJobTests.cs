@@ -289,6 +289,7 @@ namespace BRALELIX.Mini.Tests
                 var inquires = Grid(history, "dgvInquire");
                 Assert.Equal(new[] { 1, 1, 1 }, new[] { "dgvInquire", "dgvQuote", "dgvSales" }.Select(g => Grid(history, g).Rows.Count));
                 Assert.Equal(1.5m, Grid(history, "dgvQuote").Rows[0].Cells["colQQuotePrice"].Value);
+                Assert.Equal("Old Co", Grid(history, "dgvQuote").Rows[0].Cells["colQCustomerName"].Value);
 
                 Ui.Call(history, "dgvInquire_CellContentClick", inquires, new DataGridViewCellEventArgs(inquires.Columns["colITake"].Index, 0));
                 Assert.Equal(new object[] { 0.9m, "TI", "2024", "DIP8" }, new[] { "BuyPrice", "Brand", "MakeYear", "Packaging" }.Select(c => Bound(grid, 0, c)));

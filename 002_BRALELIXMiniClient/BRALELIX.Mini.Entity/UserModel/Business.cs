@@ -132,6 +132,8 @@ namespace BRALELIX.Mini.Entity.UserModel.Business
         /// <summary>采用的询价记录</summary>
         public int? InquireID { get { return _inquireID; } set { Set(ref _inquireID, value); } }
         public string Model { get { return _model; } set { Set(ref _model, value); } }
+        /// <summary>所属需求单的客户(历史报价/成交价列表显示)</summary>
+        public string CustomerName { get; set; }
         public int? Qty { get { return _qty; } set { Set(ref _qty, value); } }
         public string Unit { get { return _unit; } set { Set(ref _unit, value); } }
         public string Packaging { get { return _packaging; } set { Set(ref _packaging, value); } }
