@@ -20,10 +20,14 @@ namespace BRALELIX.Mini.Controls
 
         #region 显示提示
         /// <summary>
-        /// 在父控件中间显示提示文字（可多行），到时自动隐藏；再次调用时重新计时
+        /// 在父控件中间显示提示文字（可多行），到时自动隐藏；仍在显示时再来的提示另起一行加在下面，并重新计时
         /// </summary>
         public void ShowMessage(string message)
         {
+            if (tmrHide.Enabled)
+            {
+                message = lblMessage.Text.TrimEnd('\r', '\n') + Environment.NewLine + message;
+            }
             lblMessage.Text = message;
 
             // 按文字大小定框的尺寸，宽度不超过父控件，过长的行自动折行。

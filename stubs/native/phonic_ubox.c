@@ -5,8 +5,8 @@
  *
  * It behaves like a box on a line:
  *  - ubox_open keeps the callback and reports the device plugged in (event 1) from its own thread;
- *  - ubox_send_dtmf reports each dialled digit (DTMF_DOWN, param1 = the character, 150 ms apart)
- *    and then call-out finished (CALLOUTFINISH);
+ *  - ubox_send_dtmf sends the digits (300 ms each) and then reports call-out finished (CALLOUTFINISH);
+ *    like the box, it raises no DTMF_DOWN for its own digits: that event is for keys pressed on the handset;
  *  - UBOX_RING="<number>[,<seconds>]": 2 s after plug-in the line rings with that caller number
  *    (LINE_RINGING, CALLER_ID with param1/param2 = ANSI strings: number, "MMddHHmm"), the call is
  *    picked up (LINE_HOOK_OFF) and hung up after <seconds> (default 5) (LINE_HOOK_UP);
@@ -109,11 +109,8 @@ static void *dial_thread(void *arg)
     memcpy(digits, g_dial, sizeof digits);
     pthread_mutex_unlock(&g_dial_lock);
 
-    for (const char *c = digits; *c != '\0'; c++) {
-        sleep_ms(150);
-        raise_event(UBOX_EVENT_DTMF_DOWN, (unsigned int)(unsigned char)*c, 0);
-        sleep_ms(150);
-    }
+    for (const char *c = digits; *c != '\0'; c++)
+        sleep_ms(300);
     raise_event(UBOX_EVENT_CALLOUTFINISH, 0, 0);
 
     const char *hookoff = getenv("UBOX_HOOKOFF");

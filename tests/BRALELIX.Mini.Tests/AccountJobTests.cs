@@ -31,16 +31,10 @@ namespace BRALELIX.Mini.Tests
             return config;
         }
 
-        /// <summary>The notice a form shows (ShowMessage).</summary>
-        static string Notice(Form form)
-        {
-            return form.Controls.OfType<UcInformationBox>().Select(b => b.Controls.OfType<Label>().Single().Text).SingleOrDefault();
-        }
-
         static string ClickFor(Form form, string button)
         {
             Ui.Click(Ui.Find<Control>(form, button));
-            return Notice(form);
+            return Ui.Notice(form);
         }
 
         /// <summary>The login call frmLogin makes, with the session cleared as it is before a login.</summary>

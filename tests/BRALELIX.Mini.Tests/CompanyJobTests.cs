@@ -110,7 +110,7 @@ namespace BRALELIX.Mini.Tests
         public void SearchIsPagedAndSelectingACompanyShowsItsContacts()
         {
             Session.LoginNewCompany();
-            for (int i = 1; i <= 21; i++) AddCompany("Page" + i.ToString("00"), 1, "Contact" + i);
+            for (int i = 1; i <= 21; i++) AddCompany("Page" + i.ToString("00"), 3, "Contact" + i);
             AddCompany("Mixed Both", 3, "Both1");
             AddCompany("Mixed Customer", 1);
             AddCompany("Mixed Supplier", 2);
@@ -130,7 +130,13 @@ namespace BRALELIX.Mini.Tests
 
                 // customers (types 1 and 3) and suppliers (types 2 and 3) keep to their own lists
                 Assert.Equal(new[] { "Mixed Customer", "Mixed Both" }, Search(customers, "mixed"));
-                Assert.Equal(new[] { "Mixed Supplier", "Mixed Both" }, Search(Show<frmSupplierManage>(), "mixed"));
+                var suppliers = Show<frmSupplierManage>();
+                Assert.Equal(new[] { "Mixed Supplier", "Mixed Both" }, Search(suppliers, "mixed"));
+
+                // a search made on page 2 starts at page 1
+                Search(suppliers, "page");
+                Ui.Call(Ui.Find<UcPager>(suppliers, "pagCompanyInfo"), "lnkNext_LinkClicked", null, null);
+                Assert.Equal(new[] { "Page21", "Page20" }, Search(suppliers, "page2"));
             });
         }
 
@@ -165,7 +171,7 @@ namespace BRALELIX.Mini.Tests
                 grid.CurrentCell = grid.Rows[0].Cells["colCompanyName"];
                 Assert.Equal(new[] { "李四", "Wang Wu" }, Names(Ui.Find<DataGridView>(customers, "grdContacts"), "colContactName"));
             });
-            Assert.Equal("公司名称必填！", notices.First());
+            Assert.Contains("公司名称必填！" + Environment.NewLine + "公司编号必填！", notices);
             Assert.Equal(new[] { "是否删除联系人Zhao Liu？" }, messages);
         }
 
@@ -196,14 +202,16 @@ namespace BRALELIX.Mini.Tests
                     Ui.Call(editor, "txtCompanyName_Leave", null, EventArgs.Empty);
                     Ui.Find<Control>(editor, "txtShortName").Text = "GAM";
                     RemoveContact(contacts, "Kim");
+                    TypeContact(contacts, "Park", "0755-4444");
                     Ui.Click(Ui.Find<Control>(editor, "btnSave"));
                 });
                 Assert.Equal(new[] { "GAM" }, Names(grid, "colShortName"));
+                Assert.Equal(new[] { "Lee", "Park" }, Names(Ui.Find<DataGridView>(suppliers, "grdContacts"), "colContactName"));
             });
-            Assert.Equal("公司名称必填！", notices.First());
+            Assert.Contains("公司名称必填！" + Environment.NewLine + "公司编号必填！", notices);
             Assert.Equal(new[] { "是否删除联系人Kim？" }, messages);
             var saved = (CRM_CompanyInfoResult)new CRM_CompanyLogic().GetCompanyInfo(new CRM_CompanyInfoParam { CompanyName = "Gamma Supply" }).Result;
-            Assert.Equal(new[] { "Lee" }, saved.ContractList.Select(c => c.ContactName));
+            Assert.Equal(new[] { "Lee", "Park" }, saved.ContractList.Select(c => c.ContactName));
         }
 
         [Fact]

@@ -62,12 +62,6 @@ namespace BRALELIX.Mini.Tests
             typeof(Phone).GetMethod("UBoxEventHandle", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { 0, (int)id, param1, 0u, 0u, 0u });
         }
 
-        /// <summary>The notice a form shows (ShowMessage).</summary>
-        static string Notice(Form form)
-        {
-            return form.Controls.OfType<UcInformationBox>().Select(b => b.Controls.OfType<Label>().Single().Text).SingleOrDefault();
-        }
-
         /// <summary>Rows of a table of the server stand-in hosted in this process, for the signed-in company.</summary>
         static List<object> ServerRows(string table)
         {
@@ -115,7 +109,10 @@ namespace BRALELIX.Mini.Tests
             ExeResult local = TestBLL.Test("BRALELIX.Mini.BLL.Account.SYS_UserAccountBLL", "GetUserAccountList", param);
             Func<ExeResult, string> accounts = r => r.Complete + ":" + r.Message + ":"
                 + string.Join(",", ((r.Result as List<SYS_UserAccountResult>) ?? new List<SYS_UserAccountResult>()).Select(u => u.Account + "/" + u.UserName));
-            AppDomain.CurrentDomain.SetData("result", new[] { accounts(remote), accounts(local) });
+            var wrong = new SYS_UserAccountParam { CompanyName = Session.Company, Account = Session.Account, PWD = CommonUtils.MD5("wrong") };
+            ExeResult remoteLogin = WCFBLL.Execute("BRALELIX.Mini.BLL.Account.SYS_UserAccountBLL", "UserLogin", wrong);
+            ExeResult localLogin = TestBLL.Test("BRALELIX.Mini.BLL.Account.SYS_UserAccountBLL", "UserLogin", wrong);
+            AppDomain.CurrentDomain.SetData("result", new[] { accounts(remote), accounts(local), accounts(remoteLogin), accounts(localLogin) });
         }
         #endregion
 
@@ -317,17 +314,16 @@ namespace BRALELIX.Mini.Tests
                     Assert.True(Ui.WaitFor(() => number.Text == "075583001234"));
                     number.Text = "";
                     Ui.Click(Ui.Find<Control>(inquire, "btnCallOne"));
-                    Assert.Equal("电话号码不能为空！", Notice(inquire));
+                    Assert.Equal("电话号码不能为空！", Ui.Notice(inquire));
 
                     number.Text = "075583001234";
                     DateTime start = DateTime.Now;
                     Ui.Click(Ui.Find<Control>(inquire, "btnCallOne"));
-                    Assert.True(Ui.WaitFor(() => Notice(inquire) == "通话结束,已挂机"));
+                    Assert.True(Ui.WaitFor(() => Ui.Notice(inquire) == "通话结束,已挂机"));
                     var call = ServerRows("Calls").Select(r => (CRM_CallsHistoryResult)Field(r, "Item")).Single();
                     Assert.True(call.IsOut);
-                    // local area code dropped, local prefix added; the box reports the dialled digits back and Phone
-                    // appends them to the number it dialled (slips.md (b)), so the number is followed by them again
-                    Assert.StartsWith("983001234", call.CallNumer);
+                    // local area code dropped, local prefix added
+                    Assert.Equal("983001234", call.CallNumer);
                     Assert.InRange(call.CallTime.Value, start, DateTime.Now);
                     Assert.InRange(call.CallDuration.Value, 1, 3);
                     Assert.Equal("设备已就绪", Item(main, "tsbPhone").ToolTipText);
@@ -427,6 +423,9 @@ namespace BRALELIX.Mini.Tests
             Assert.Equal(answers[0], answers[1]);
             Assert.StartsWith("Success::", answers[1]);
             Assert.Contains("admin/管理员", answers[1]);
+            // a refused login keeps its Exception and message
+            Assert.Equal(answers[2], answers[3]);
+            Assert.StartsWith("Exception:", answers[3]);
         }
     }
 }

@@ -54,12 +54,6 @@ namespace BRALELIX.Mini.Tests
             return parent.Controls.Find(typeof(T).Name, true).Cast<T>().Single();
         }
 
-        /// <summary>The notice a form shows (ShowMessage).</summary>
-        static string Notice(Form form)
-        {
-            return form.Controls.OfType<UcInformationBox>().Select(b => b.Controls.OfType<Label>().Single().Text).SingleOrDefault();
-        }
-
         /// <summary>Clicks the button inside a text box.</summary>
         static void ClickBoxButton(Control box)
         {
@@ -168,7 +162,7 @@ namespace BRALELIX.Mini.Tests
                     var model = Ui.Find<Control>(market, "txtModel");
                     model.Text = "LM";
                     Ui.Click(Ui.Find<Control>(market, "btnSearch"));
-                    Assert.Equal("请输入型号（至少3个字符）！", Notice(market));
+                    Assert.Equal("请输入型号（至少3个字符）！", Ui.Notice(market));
                     Assert.Equal("", param(0).ExtParam);
 
                     // the second platform chosen, a model searched with Enter: it goes to that platform's browser
@@ -182,7 +176,7 @@ namespace BRALELIX.Mini.Tests
                     // an address is needed to browse (the page stays blank: Mono's WebBrowser has no engine)
                     var address = Ui.Find<Control>(market, "txtWebAddress");
                     ClickBoxButton(address);
-                    Assert.Equal("请输入网址！", Notice(market));
+                    Assert.Equal("请输入网址！", Ui.Notice(market));
                     address.Text = "http://127.0.0.1:9/other";
                     Ui.Call(market, "txtWebAddress_KeyDown", address, new KeyEventArgs(Keys.Enter));
                 });
@@ -279,7 +273,7 @@ namespace BRALELIX.Mini.Tests
                 // required fields: each empty one outlined red, with its message
                 Type(entry, "txtModel_IsMust", model);
                 click("btnSaveThis");
-                Assert.Equal("报价不能为空！\r\n供应商名称不能为空！\r\n", Notice(entry));
+                Assert.Equal("报价不能为空！\r\n供应商名称不能为空！\r\n", Ui.Notice(entry));
                 Assert.Equal(new[] { Color.Red, Color.Red }, new[] { box("txtPrice_IsMust").Border.BorderColor, box("txtCompanyName_IsMust").Border.BorderColor });
                 Assert.Empty(stored());
 
@@ -290,7 +284,7 @@ namespace BRALELIX.Mini.Tests
                 Type(entry, "txtPackaging", "SOP8");
                 Type(entry, "txtPrice_IsMust", "2.5");
                 click("btnSaveAndContinue");
-                Assert.Equal("数据保存成功!", Notice(entry));
+                Assert.Equal("数据保存成功!", Ui.Notice(entry));
                 var parts = new[] { "txtModel_IsMust", "txtBrand", "txtPackaging", "txtMakeYear", "txtInvQty_IsMust", "txtQty_IsMust", "txtPrice_IsMust" };
                 Assert.All(parts, b => Assert.Equal("", box(b).Text));
                 Assert.Equal(new[] { supplier, "王五" }, new[] { box("txtCompanyName_IsMust").Text, box("txtContact").Text });
@@ -303,7 +297,7 @@ namespace BRALELIX.Mini.Tests
                 click("btnSaveThis");
                 Assert.True(Ui.WaitFor(() => !Ui.Find<DevComponents.DotNetBar.TabControl>(main, "tabControlMain").Tabs.Contains(tab)));
                 var sales = Form<frmSalesManage>(main);
-                Assert.Equal("报价信息保存成功！", Notice(sales));
+                Assert.Equal("报价信息保存成功！", Ui.Notice(sales));
                 var line = (DataRowView)Ui.Find<DataGridView>(sales, "dgvCustomerRequest").CurrentRow.DataBoundItem;
                 Assert.Equal(new object[] { model, true, 2.4m }, new[] { line["Model"], line["IsInquiry"], line["BuyPrice"] });
                 var history = Ui.Find<DataGridView>(sales, "dgvInquire").Rows.Cast<DataGridViewRow>()
@@ -365,7 +359,7 @@ namespace BRALELIX.Mini.Tests
 
                 // 拔打电话 with the handset on the hook (dialling with it lifted: MainJobTests)
                 Ui.Click(Ui.Find<Control>(entry, "btnCallOne"));
-                Assert.Equal("请先摘机或免提,然后再拔打电话！", Notice(entry));
+                Assert.Equal("请先摘机或免提,然后再拔打电话！", Ui.Notice(entry));
             });
             Assert.Empty(messages);
         }

@@ -89,12 +89,6 @@ namespace BRALELIX.Mini.Tests
             Ui.Call(Ui.Find<ButtonX>(sales, "ucBtnSetStatus").SubItems.Single(i => i.Name == item), "RaiseClick");
         }
 
-        /// <summary>The notice a form shows (ShowMessage).</summary>
-        static string Notice(Form form)
-        {
-            return form.Controls.OfType<UcInformationBox>().Select(b => b.Controls.OfType<Label>().Single().Text).SingleOrDefault();
-        }
-
         static frmEditCustomerRequest OpenedEditor()
         {
             frmEditCustomerRequest editor = null;
@@ -109,8 +103,10 @@ namespace BRALELIX.Mini.Tests
         {
             Session.LoginNewCompany();
             AddRequest("Page Co", Enumerable.Range(1, 21).Select(i => Line("PG" + i.ToString("00"), i)).ToArray());
-            var inquired = Line("XK1");
+            var inquired = Line("XK1", 3);
             inquired.IsInquiry = true;
+            inquired.BuyPrice = 8m;
+            inquired.QuotePrice = 10m;
             AddRequest("Other Co", inquired);
             Ui.Run(() =>
             {
@@ -149,6 +145,13 @@ namespace BRALELIX.Mini.Tests
                     Assert.Contains(other.Columns.Cast<DataGridViewColumn>(), c => c.Visible && c.DataPropertyName == tab[2]);
                     Assert.DoesNotContain(grid.Columns.Cast<DataGridViewColumn>(), c => c.DataPropertyName == tab[2]);
                 }
+
+                // a tab shown before a search made on 客户需求 computes its columns again
+                ShowTab(sales, "tiCustomerRequest");
+                Search(sales, "other");
+                ShowTab(sales, "tiQuotePrice");
+                var quotes = Grid(sales, "dgvQuotedPrice");
+                Assert.Equal(new object[] { "25%", 6m }, new[] { quotes.Rows[0].Cells["colQPProfitMargin"].Value, quotes.Rows[0].Cells["colQPProfit"].Value });
             });
         }
 
@@ -227,6 +230,7 @@ namespace BRALELIX.Mini.Tests
                 ChooseStatus(sales, "biIsLocked");
                 Assert.True(grid.Rows[1].ReadOnly);
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnSave"));
+                Assert.Equal("保存成功!", Ui.Notice(sales));
                 Search(sales, "Status Co");
                 Assert.Equal(new[] { false, true, false }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.ReadOnly));
 
@@ -236,7 +240,7 @@ namespace BRALELIX.Mini.Tests
                 finance.Rows[0].Cells["colFNReceivedAmount"].Value = 5m;
                 finance.CurrentCell = finance.Rows[2].Cells["colFNReceivedAmount"];
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnSave"));
-                Assert.Equal("保存成功!", Notice(sales));
+                Assert.Equal("保存成功!", Ui.Notice(sales));
             });
             Assert.Empty(messages);
         }
@@ -252,9 +256,9 @@ namespace BRALELIX.Mini.Tests
                 Search(sales, "Save Co");
                 var grid = Grid(sales, "dgvCustomerRequest");
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnSave"));
-                Assert.Equal("数据没有发生变化！", Notice(sales));
+                Assert.Equal("数据没有发生变化！", Ui.Notice(sales));
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnDel"));
-                Assert.Equal("请选择要删除的行", Notice(sales));
+                Assert.Equal("请选择要删除的行", Ui.Notice(sales));
 
                 grid.Rows[0].Cells["colRQQty"].Value = 11;
                 grid.CurrentCell = grid.Rows[1].Cells["colRQSelect"];
@@ -262,7 +266,7 @@ namespace BRALELIX.Mini.Tests
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnDel"));
                 Assert.Equal(2, grid.Rows.Count);
                 Ui.Click(Ui.Find<Control>(sales, "ucBtnSave"));
-                Assert.Equal("保存成功!", Notice(sales));
+                Assert.Equal("保存成功!", Ui.Notice(sales));
 
                 Search(sales, "Save Co");
                 Assert.Equal(new object[] { "SV1", "SV3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colRQModel"].Value));
@@ -327,7 +331,7 @@ namespace BRALELIX.Mini.Tests
                 Action save = () => Ui.Click(Ui.Find<Control>(editor, "ucBtnSaveAndExit"));
 
                 save();
-                Assert.Equal("客户为必填项", Notice(editor));
+                Assert.Equal("客户为必填项", Ui.Notice(editor));
                 var telephone = Ui.Find<Control>(editor, "ucTBTelephone");
                 telephone.Text = "0755-7777";
                 Ui.Call(telephone, "OnButtonCustomClick", EventArgs.Empty);
@@ -336,15 +340,15 @@ namespace BRALELIX.Mini.Tests
                 telephone.Text = "";
                 Ui.Find<Control>(editor, "ucTBEmail").Text = "";
                 save();
-                Assert.Equal("来电、Email至少输入一项!", Notice(editor));
+                Assert.Equal("来电、Email至少输入一项!", Ui.Notice(editor));
                 telephone.Text = "0755-7777";
                 save();
-                Assert.Equal("没有需求型号", Notice(editor));
+                Assert.Equal("没有需求型号", Ui.Notice(editor));
 
                 var lines = Grid(editor, "dgvLine");
                 Ui.Click(Ui.Find<Control>(editor, "ucBtnAdd"));
                 save();
-                Assert.Equal("第1行型号为空", Notice(editor));
+                Assert.Equal("第1行型号为空", Ui.Notice(editor));
                 lines.EndEdit();
                 lines.Rows[0].Cells["colModel"].Value = "TL431";
                 Ui.Click(Ui.Find<Control>(editor, "ucBtnAdd"));
@@ -416,7 +420,7 @@ namespace BRALELIX.Mini.Tests
                 name.Text = "nobody";
                 Ui.Click(Ui.Find<Control>(dialog, "ucBtnSearch"));
                 Ui.Click(Ui.Find<Control>(dialog, "ucBtnOk"));
-                Assert.Equal("请选择公司资料", Notice(dialog));
+                Assert.Equal("请选择公司资料", Ui.Notice(dialog));
                 name.Text = "Sel Co 07";
                 Ui.Click(Ui.Find<Control>(dialog, "ucBtnSearch"));
                 Ui.Click(Ui.Find<Control>(dialog, "ucBtnOk"));

@@ -9,6 +9,7 @@ using BRALELIX.Mini.Client.Common;
 using BRALELIX.Mini.Client.Entry;
 using BRALELIX.Mini.Client.Logic;
 using BRALELIX.Mini.Client.Logic.SYS;
+using BRALELIX.Mini.Controls;
 using BRALELIX.Mini.Entity.UserModel.Account;
 using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Utility;
@@ -101,6 +102,14 @@ namespace BRALELIX.Mini.Tests
         {
             typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
             Application.DoEvents();
+        }
+
+        /// <summary>The text of the notice a form shows (ShowMessage), closed by a click as a user does once it is read.</summary>
+        public static string Notice(Form form)
+        {
+            Label text = form.Controls.OfType<UcInformationBox>().Select(b => b.Controls.OfType<Label>().Single()).SingleOrDefault();
+            if (text != null) Click(text);
+            return text?.Text;
         }
 
         /// <summary>Calls a form's private event handler or method by name.</summary>

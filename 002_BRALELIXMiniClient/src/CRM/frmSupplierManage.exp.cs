@@ -79,6 +79,7 @@ namespace BRALELIX.Mini.Client.CRM
                 if (pageList == null) pageList = new PageList<CRM_CompanyInfoResult>();
                 list = pageList.ResultList;
                 if (list == null) list = new List<CRM_CompanyInfoResult>();
+                _beforeCCompanyID = null;
                 this.grdCompanyInfo.DataSource = new BindingSource { DataSource = list };
                 // TotalCount covers every page, not only the rows bound here, so the pager can
                 // work out the page count.
@@ -116,6 +117,7 @@ namespace BRALELIX.Mini.Client.CRM
 
         private void btnSearch_Click(object sender, System.EventArgs e)
         {
+            this.pagCompanyInfo.PageIndex = 1;
             this.BindGrid();
         }
 

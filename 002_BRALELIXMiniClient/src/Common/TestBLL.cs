@@ -58,18 +58,7 @@ namespace BRALELIX.Mini.Client.Common
                 param1.ClientIP = ep.ClientIP;
                 IResult result = ExecuteBLL.Execute(param1);
 
-                if (result.Complete == ExeComplete.Success)
-                {
-                    exeRes.Complete = ExeComplete.Success;
-                }
-                else if (result.Complete == ExeComplete.Warn)
-                {
-                    exeRes.Complete = ExeComplete.Warn;
-                }
-                else if (result.Complete == ExeComplete.Error)
-                {
-                    exeRes.Complete = ExeComplete.Error;
-                }
+                exeRes.Complete = result.Complete;
                 exeRes.Message = result.Message;
                 exeRes.DebugMsg = result.DebugMsg;
 

@@ -90,17 +90,17 @@ namespace BRALELIX.Mini.Client.SPM
                 PageList<BOM_MasterResult> list = exeResult.Result as PageList<BOM_MasterResult>;
                 if (list.ResultJoinList != null)
                 {
-                    // Only the visible tab's grid is detached before the shared table is cleared
-                    // and refilled. It is rebound below once the new rows are in place.
-                    if (tcSales.SelectedTab == tiAll && this.dgvAll.DataSource != null)
+                    // Every grid is detached before the shared table is cleared and refilled. The
+                    // visible tab's grid is rebound below once the new rows are in place.
+                    if (this.dgvAll.DataSource != null)
                         this.dgvAll.DataSource = null;
-                    if (tcSales.SelectedTab == tiCustomerRequest && this.dgvCustomerRequest.DataSource != null)
+                    if (this.dgvCustomerRequest.DataSource != null)
                         this.dgvCustomerRequest.DataSource = null;
-                    if (tcSales.SelectedTab == tiQuotePrice && this.dgvQuotedPrice.DataSource != null)
+                    if (this.dgvQuotedPrice.DataSource != null)
                         this.dgvQuotedPrice.DataSource = null;
-                    if (tcSales.SelectedTab == tiTransports && this.dgvTransports.DataSource != null)
+                    if (this.dgvTransports.DataSource != null)
                         this.dgvTransports.DataSource = null;
-                    if (tcSales.SelectedTab == tiFinance && this.dgvFinance.DataSource != null)
+                    if (this.dgvFinance.DataSource != null)
                         this.dgvFinance.DataSource = null;
 
                     // The first result table is kept for the life of the form. Later searches copy
@@ -127,7 +127,7 @@ namespace BRALELIX.Mini.Client.SPM
                     _dtCustomerRequest.AcceptChanges();
 
                     // One BindingSource serves all five grids. Only the selected tab's grid is
-                    // bound here; the others are bound when their tab is first shown, in
+                    // bound here; the others are bound when their tab is shown, in
                     // tcSales_SelectedTabChanged.
                     if (_bsCustomerRequest == null)
                     {
