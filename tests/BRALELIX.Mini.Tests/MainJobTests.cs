@@ -3,10 +3,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Text;
@@ -125,37 +122,15 @@ namespace BRALELIX.Mini.Tests
             Directory.CreateDirectory(app);
             foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(new[] { Path.Combine(bin, "BRALELIX_Mini.exe") }))
                 File.Copy(file, Path.Combine(app, Path.GetFileName(file)));
-            var gz = new MemoryStream();
-            using (var zip = new GZipStream(gz, CompressionMode.Compress)) zip.Write(Encoding.UTF8.GetBytes("updater"), 0, 7);
             var served = new Dictionary<string, byte[]>
             {
                 ["/Version.Xml"] = Encoding.UTF8.GetBytes("<Update><VersionNo>1.0.0.2</VersionNo><UpdateFiles>"
                     + "<File OriginalFileName=\"Update.exe\" VerNo=\"1.0.0.2\" ZipFileName=\"Update.exe.zip\" FileLength=\"7\"/>"
                     + "<File OriginalFileName=\"a.dll\" VerNo=\"1.0.0.2\" ZipFileName=\"a.dll.zip\" FileLength=\"5\"/></UpdateFiles></Update>"),
-                ["/Update.exe.zip"] = gz.ToArray(),
+                ["/Update.exe.zip"] = Web.Gzip("updater"),
             };
-            var port = new TcpListener(IPAddress.Loopback, 0);
-            port.Start();
-            string address = "http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port;
-            port.Stop();
-            var listener = new HttpListener();
-            listener.Prefixes.Add(address + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        var ctx = listener.GetContext();
-                        byte[] body;
-                        ctx.Response.StatusCode = served.TryGetValue(ctx.Request.Url.AbsolutePath, out body) ? 200 : 404;
-                        if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
+            string address;
+            var listener = Web.Serve(served, out address);
             Func<string, bool> check = downAddress =>
             {
                 string config = Path.Combine(app, "BRALELIX_Mini.exe.config");

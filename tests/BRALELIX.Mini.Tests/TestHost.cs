@@ -1,8 +1,13 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BRALELIX.Mini.Client.Common;
@@ -156,6 +161,52 @@ namespace BRALELIX.Mini.Tests
             Ui.Find<Control>(login, "txtEmpCode").Text = account;
             Ui.Find<Control>(login, "txtEmpPwd").Text = password;
             Ui.Click(Ui.Find<Control>(login, "btnLogin"));
+        }
+    }
+
+    /// <summary>A local HTTP server of the update files, as the update address serves them.</summary>
+    public static class Web
+    {
+        /// <summary>Answers each path in served (404 otherwise) on a free loopback port until the listener is closed;
+        /// address gets its URL without the closing '/'; requested, when given, records each path asked for.</summary>
+        public static HttpListener Serve(Dictionary<string, byte[]> served, out string address, List<string> requested = null)
+        {
+            var port = new TcpListener(IPAddress.Loopback, 0);
+            port.Start();
+            address = "http://127.0.0.1:" + ((IPEndPoint)port.LocalEndpoint).Port;
+            port.Stop();
+            var listener = new HttpListener();
+            listener.Prefixes.Add(address + "/");
+            listener.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var ctx = listener.GetContext();
+                        if (requested != null) lock (requested) requested.Add(ctx.Request.Url.AbsolutePath);
+                        byte[] body;
+                        ctx.Response.StatusCode = served.TryGetValue(ctx.Request.Url.AbsolutePath, out body) ? 200 : 404;
+                        if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
+                        ctx.Response.Close();
+                    }
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return listener;
+        }
+
+        /// <summary>The text gzip-compressed, as the update files are served.</summary>
+        public static byte[] Gzip(string text)
+        {
+            var ms = new MemoryStream();
+            using (var gz = new GZipStream(ms, CompressionMode.Compress))
+            {
+                byte[] b = Encoding.UTF8.GetBytes(text);
+                gz.Write(b, 0, b.Length);
+            }
+            return ms.ToArray();
         }
     }
 }

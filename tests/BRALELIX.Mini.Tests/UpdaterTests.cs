@@ -3,9 +3,7 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.IO.Compression;
 using System.Net;
-using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using Microsoft.CSharp;
@@ -33,31 +31,13 @@ namespace BRALELIX.Mini.Tests
                     + "<File OriginalFileName=\"b.txt\" VerNo=\"1.0.0.1\" ZipFileName=\"b.txt.zip\" FileLength=\"5\"/>"
                     + "<File OriginalFileName=\"../evil.txt\" VerNo=\"1.0.0.5\" ZipFileName=\"evil.txt.zip\" FileLength=\"5\"/>"
                     + "</UpdateFiles></Update>"),
-                ["/a.txt.zip"] = Gzip("new a"),
-                ["/b.txt.zip"] = Gzip("new b"),
-                ["/evil.txt.zip"] = Gzip("evil"),
+                ["/a.txt.zip"] = Web.Gzip("new a"),
+                ["/b.txt.zip"] = Web.Gzip("new b"),
+                ["/evil.txt.zip"] = Web.Gzip("evil"),
             };
             var requested = new List<string>();
-            var port = FreePort();
-            var listener = new HttpListener();
-            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-            listener.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    while (true)
-                    {
-                        var ctx = listener.GetContext();
-                        lock (requested) requested.Add(ctx.Request.Url.AbsolutePath);
-                        byte[] body;
-                        ctx.Response.StatusCode = served.TryGetValue(ctx.Request.Url.AbsolutePath, out body) ? 200 : 404;
-                        if (body != null) ctx.Response.OutputStream.Write(body, 0, body.Length);
-                        ctx.Response.Close();
-                    }
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
+            string address;
+            var listener = Web.Serve(served, out address, requested);
             try
             {
                 // the client's folder: the updater and its libraries, the client exe with its .config, old files
@@ -70,12 +50,12 @@ namespace BRALELIX.Mini.Tests
                     "class P { static void Main() { System.IO.File.WriteAllText(System.AppDomain.CurrentDomain.BaseDirectory + \"started.txt\", \"ok\"); } }");
                 Assert.False(compiled.Errors.HasErrors);
                 File.WriteAllText(Path.Combine(app, "Client.exe.config"), "<?xml version=\"1.0\" encoding=\"utf-8\"?><configuration><appSettings>"
-                    + "<add key=\"UpdateFilesDownAddress\" value=\"http://127.0.0.1:" + port + "\" />"
+                    + "<add key=\"UpdateFilesDownAddress\" value=\"" + address + "\" />"
                     + "<add key=\"CurrentVersionNo\" value=\"1.0.0.1\" /></appSettings></configuration>");
                 File.WriteAllText(Path.Combine(app, "a.txt"), "old a");
                 File.WriteAllText(Path.Combine(app, "b.txt"), "old b");
                 // as the client does before it starts the updater
-                new WebClient().DownloadFile("http://127.0.0.1:" + port + "/Version.Xml", Path.Combine(app, "Version.Xml"));
+                new WebClient().DownloadFile(address + "/Version.Xml", Path.Combine(app, "Version.Xml"));
 
                 var psi = new ProcessStartInfo("mono", "Update.exe Client.exe") { WorkingDirectory = app, UseShellExecute = false };
                 psi.EnvironmentVariables["MONO_IOMAP"] = "all";
@@ -100,26 +80,6 @@ namespace BRALELIX.Mini.Tests
                 listener.Close();
                 Directory.Delete(root, true);
             }
-        }
-
-        private static byte[] Gzip(string text)
-        {
-            var ms = new MemoryStream();
-            using (var gz = new GZipStream(ms, CompressionMode.Compress))
-            {
-                byte[] b = Encoding.UTF8.GetBytes(text);
-                gz.Write(b, 0, b.Length);
-            }
-            return ms.ToArray();
-        }
-
-        private static int FreePort()
-        {
-            var l = new TcpListener(IPAddress.Loopback, 0);
-            l.Start();
-            int port = ((IPEndPoint)l.LocalEndpoint).Port;
-            l.Stop();
-            return port;
         }
     }
 }
