@@ -36,6 +36,8 @@ namespace Update
         private List<string> _updateFiles = new List<string>();
         private List<string> _updateDownFiles = new List<string>();
         private Hashtable _htDownStatus = new Hashtable();
+        private Hashtable _htDownBytes = new Hashtable();
+        private bool _downFailed = false;
 
         private string _newVerNo = string.Empty;
         private object _objLock = new object();
@@ -148,10 +150,24 @@ namespace Update
         {
             object[] userState = e.UserState as object[];
             string originalFileName = userState[0] as string;
-
-            if (!Directory.Exists(_tmpDir))
+            ((WebClient)sender).Dispose();
+            // A failed download ends the update: no file is replaced and the version stays.
+            if (e.Error != null)
             {
-                Directory.CreateDirectory(_tmpDir);
+                lock (_objLock)
+                {
+                    if (!_downFailed)
+                    {
+                        _downFailed = true;
+                        this.BeginInvoke(new MethodInvoker(this.Close));
+                    }
+                }
+                return;
+            }
+
+            if (!Directory.Exists(Path.GetDirectoryName(Path.Combine(_tmpDir, originalFileName))))
+            {
+                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(_tmpDir, originalFileName)));
             }
 
             UnZipFile(e.Result, _tmpDir + "\\" + originalFileName);
@@ -178,7 +194,14 @@ namespace Update
         private void wc_DownloadProgressChanged(object sender, DownloadProgressChangedEventArgs e)
         {
             object[] userState = e.UserState as object[];
-            SendMessage((IntPtr)userState[1], WM_DOWNPROCESSREPORT, IntPtr.Zero, (IntPtr)e.BytesReceived);
+            // BytesReceived counts from the start of this file: only what came since its last report is sent.
+            long received;
+            lock (_objLock)
+            {
+                received = e.BytesReceived - Convert.ToInt64(_htDownBytes[userState[0]]);
+                _htDownBytes[userState[0]] = e.BytesReceived;
+            }
+            SendMessage((IntPtr)userState[1], WM_DOWNPROCESSREPORT, IntPtr.Zero, (IntPtr)received);
         }
 
         /// <summary>
@@ -237,6 +260,7 @@ namespace Update
             {
                 if (File.Exists(_tmpDir + "\\" + fileName))
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(_currentPath, fileName)));
                     File.Copy(_tmpDir + "\\" + fileName, _currentPath + fileName, true);
                 }
             }

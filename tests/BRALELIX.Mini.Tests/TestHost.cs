@@ -200,10 +200,14 @@ namespace BRALELIX.Mini.Tests
         /// <summary>The text gzip-compressed, as the update files are served.</summary>
         public static byte[] Gzip(string text)
         {
+            return Gzip(Encoding.UTF8.GetBytes(text));
+        }
+
+        public static byte[] Gzip(byte[] b)
+        {
             var ms = new MemoryStream();
             using (var gz = new GZipStream(ms, CompressionMode.Compress))
             {
-                byte[] b = Encoding.UTF8.GetBytes(text);
                 gz.Write(b, 0, b.Length);
             }
             return ms.ToArray();
