@@ -25,7 +25,13 @@ namespace BRALELIX.Mini.Client
                 var pid = Process.GetCurrentProcess().Id;
                 foreach (Process p in Process.GetProcessesByName(pname))
                 {
-                    if (pid != p.Id) p.Kill();
+                    // A copy that cannot be killed (e.g. of another user) is left running.
+                    try
+                    {
+                        if (pid != p.Id) p.Kill();
+                    }
+                    catch (System.ComponentModel.Win32Exception)
+                    { }
                 }
 
                 if (File.Exists(AppDomain.CurrentDomain.BaseDirectory + SYS_ReleaseVersionLogic.updateExeFile))

@@ -69,6 +69,16 @@ namespace BRALELIX.Mini.Client
             {
                 Application.DoEvents();
             }
+            // A call that threw (e.g. the server cannot be reached) fails the login.
+            try
+            {
+                validateFunc.EndInvoke(result);
+            }
+            catch (Exception)
+            {
+                this.isValidated = false;
+                this.errMsg = "登录发生异常，请尝试重新登录！";
+            }
 
             if (this.isValidated)
             {
@@ -154,7 +164,7 @@ namespace BRALELIX.Mini.Client
                 MySession.UserName = rs.UserName;
                 MySession.UserGUID = rs.UserGUID;
                 //记住帐号，密码　
-                this.UpdateRemember();
+                this.Invoke(new MethodInvoker(this.UpdateRemember));
 
                 //获取默认列的信息
                 GridUserSetting GridUserSetting_BLL = new GridUserSetting();
@@ -177,6 +187,7 @@ namespace BRALELIX.Mini.Client
             this.Waiting(false);
             this.pWait.Text = string.Empty;
             this.txtEmpPwd.Text = string.Empty;
+            this.btnLogin.Enabled = true;
             this.Show();
         }
 

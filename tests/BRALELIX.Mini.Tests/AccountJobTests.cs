@@ -169,6 +169,8 @@ namespace BRALELIX.Mini.Tests
                 var manage = Ui.Find<Control>(config, "panQuestion").Controls.OfType<frmQuestionManage>().Single();
                 var grid = Ui.Find<DataGridView>(manage, "dgvQuestion");
                 var pager = Ui.Find<UcPager>(manage, "ucpQuestion");
+                // the pager panel sits under the list, not over its last rows
+                Assert.Equal(Ui.Find<Control>(manage, "ucPanel2").Top, Ui.Find<Control>(manage, "ucPanelEx1").Bottom);
                 Assert.Equal(20, grid.Rows.Count);
                 Assert.Equal(20, pager.RecordCount);
 

@@ -9,6 +9,13 @@ namespace BRALELIX.Mini.Tests
     [Collection("client")]
     public class LoginTests
     {
+        readonly ServerFixture _server;
+
+        public LoginTests(ServerFixture server)
+        {
+            _server = server;
+        }
+
         [Fact]
         public void SeedLoginOpensTheMainWindow()
         {
@@ -27,7 +34,7 @@ namespace BRALELIX.Mini.Tests
         }
 
         [Fact]
-        public void EmptyOrWrongPasswordIsRefusedWithItsMessage()
+        public void EmptyOrWrongPasswordOrNoServerIsRefusedWithItsMessage()
         {
             var messages = Ui.Run(() =>
             {
@@ -35,12 +42,18 @@ namespace BRALELIX.Mini.Tests
                 login.Show();
                 Session.TypeLogin(login, Session.Company, Session.Account, "");
                 Session.TypeLogin(login, Session.Company, Session.Account, "wrong");
+                // the server cannot be reached
+                _server.Dispose();
+                try { Session.TypeLogin(login, Session.Company, Session.Account, Session.Password); }
+                finally { _server.Open(); }
                 Assert.Empty(Application.OpenForms.OfType<frmMain>());
+                Assert.True(Ui.Find<Control>(login, "btnLogin").Enabled);
             });
-            Assert.Equal(2, messages.Count);
+            Assert.Equal(3, messages.Count);
             Assert.Equal("请输入用户密码！", messages[0]);
             Assert.NotEqual("登录发生异常，请尝试重新登录！", messages[1]);
             Assert.False(string.IsNullOrEmpty(messages[1]));
+            Assert.Equal("登录发生异常，请尝试重新登录！", messages[2]);
         }
     }
 }

@@ -147,6 +147,9 @@ namespace BRALELIX.Mini.Tests
                 // a newer file listed: the missing updater is fetched and the update starts
                 Assert.True(check(address));
                 Assert.Equal("updater", File.ReadAllText(Path.Combine(app, "Update.exe")));
+                // a version file cut short: no update, the login window opens
+                served["/Version.Xml"] = Encoding.UTF8.GetBytes("<Update><VersionNo>1.0.0.3</VersionNo><UpdateFi");
+                Assert.False(check(address));
             }
             finally
             {
@@ -274,7 +277,9 @@ namespace BRALELIX.Mini.Tests
                     GlobalVar.PhoneSetup.LocalAreaCode = "0755";
                     GlobalVar.PhoneSetup.OutLocalAddPrefix = "9";
                     var main = OpenMain("已摘机");
-                    BoxEvent(ENUM_UBOX_EVENT.UBOX_EVENT_DEVICE_PLUG_OUT);
+                    // with the phone log held open elsewhere the event still shows
+                    using (new FileStream("phone_log.txt", FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.None))
+                        BoxEvent(ENUM_UBOX_EVENT.UBOX_EVENT_DEVICE_PLUG_OUT);
                     Assert.Equal("设备被拨出", Item(main, "tsbPhone").ToolTipText);
                     BoxEvent(ENUM_UBOX_EVENT.UBOX_EVENT_ALARM, 4);
                     Assert.Equal("设备有故障", Item(main, "tsbPhone").ToolTipText);

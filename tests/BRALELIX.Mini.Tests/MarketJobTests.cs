@@ -229,7 +229,7 @@ namespace BRALELIX.Mini.Tests
                     new B2BSelectRowEntity { CompanyName = supplier, Contact = "王五", Telephone = "0755-83001234 021-66668888", Mobile = "13912345678",
                         QQ = "12345", Address = "深圳", Model = "LM358", Brand = "TI", Packaging = "SOP8", DateCode = "2023+", Qty = "500",
                         ExtpandItem = "20", Price = "1.35", FromWhere = "示例平台" },
-                    new B2BSelectRowEntity { CompanyName = "Other " + supplier, Model = "LM358", Price = "-" },
+                    new B2BSelectRowEntity { CompanyName = "Other " + supplier, Model = "LM358", Price = "-", Telephone = "18612345678" },
                 });
                 var entries = Entries(Form<frmOnlineinquiry>(main));
                 Assert.Equal(2, entries.Count);
@@ -237,14 +237,14 @@ namespace BRALELIX.Mini.Tests
                 var boxes = new[] { "txtCompanyName_IsMust", "txtContact", "txtTelphone", "txtMobile", "txtQQ", "txtAddress", "txtModel_IsMust", "txtBrand",
                     "txtPackaging", "txtMakeYear", "txtInvQty_IsMust", "txtQty_IsMust", "txtPrice_IsMust", "txtFromWhere", "labICount" };
                 Assert.Equal(new[] { supplier, "王五", "0755-83001234 021-66668888", "13912345678", "12345", "深圳", "LM358", "TI", "SOP8", "2023+",
-                    "500", "20", "1.35", "示例平台", "1" }, boxes.Select(b => Ui.Find<Control>(entry, b).Text));
+                    "20", "500", "1.35", "示例平台", "1" }, boxes.Select(b => Ui.Find<Control>(entry, b).Text));
                 var numbers = Ui.Find<ComboBox>(entry, "cmbCallNumber");
                 Assert.Equal(new[] { "02166668888", "075583001234" }, numbers.Items.Cast<object>().Select(i => i.ToString()));
                 Assert.Equal("075583001234", numbers.Text);
 
-                // a row without a price or earlier inquiries
+                // a row without a price or earlier inquiries; a mobile number is dialled with a leading 0
                 var other = entries.Single(e => e != entry);
-                Assert.Equal(new[] { "", "0" }, new[] { "txtPrice_IsMust", "labICount" }.Select(b => Ui.Find<Control>(other, b).Text));
+                Assert.Equal(new[] { "", "0", "018612345678" }, new[] { "txtPrice_IsMust", "labICount", "cmbCallNumber" }.Select(b => Ui.Find<Control>(other, b).Text));
             });
             Assert.Empty(messages);
         }
@@ -305,8 +305,8 @@ namespace BRALELIX.Mini.Tests
                 Assert.Equal(new[] { supplier + "|2.4||", supplier + "|2.5|TI|SOP8" }, history);
             }, DialogResult.Cancel);
             Assert.Equal(new[] { "询价型号与需求" + model + "不一致！确定要保存吗！" }, messages);
-            // the boxes under 库存 and 询价数量 hold Qty and InvQty (slips.md (b))
-            Assert.Equal(new[] { model + "|2.5|0|0|TI", model + "|2.4|500|100|" }, stored().Select(i => string.Join("|", i.Model, i.Price, i.Qty, i.InvQty, i.Brand)));
+            // the box under 询价数量 holds Qty, the one under 库存 InvQty
+            Assert.Equal(new[] { model + "|2.5|0|0|TI", model + "|2.4|100|500|" }, stored().Select(i => string.Join("|", i.Model, i.Price, i.Qty, i.InvQty, i.Brand)));
         }
 
         [Fact]

@@ -180,6 +180,9 @@ namespace BRALELIX.Mini.Tests
                 Assert.Equal(10m, all.Rows[0].Cells["colAllProfit"].Value);
                 Assert.Equal(60m, all.Rows[0].Cells["colAllReceivableAmount"].Value);
                 Assert.Equal(40m, all.Rows[0].Cells["colAllPayableAmount"].Value);
+                // a new sales price alone gives the receivable again
+                all.Rows[0].Cells["colAllSalesPrice"].Value = 13m;
+                Assert.Equal(65m, all.Rows[0].Cells["colAllReceivableAmount"].Value);
 
                 ShowTab(sales, "tiTransports");
                 var transports = Grid(sales, "dgvTransports");
@@ -271,6 +274,17 @@ namespace BRALELIX.Mini.Tests
                 Search(sales, "Save Co");
                 Assert.Equal(new object[] { "SV1", "SV3" }, grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["colRQModel"].Value));
                 Assert.Equal(11, grid.Rows[0].Cells["colRQQty"].Value);
+
+                // 保存 while a cell of another tab is still being typed in saves that value too
+                ShowTab(sales, "tiTransports");
+                var transports = Grid(sales, "dgvTransports");
+                transports.CurrentCell = transports.Rows[0].Cells["colTPShippingNo"];
+                transports.BeginEdit(true);
+                transports.EditingControl.Text = "SF123";
+                Ui.Click(Ui.Find<Control>(sales, "ucBtnSave"));
+                Assert.Equal("保存成功!", Ui.Notice(sales));
+                Search(sales, "Save Co");
+                Assert.Equal("SF123", Bound(transports, 0, "ShippingNo"));
             });
         }
 
@@ -437,7 +451,7 @@ namespace BRALELIX.Mini.Tests
                     var shown = Application.OpenForms.OfType<frmSelectCompanyInfo>().SingleOrDefault(f => f.Visible && f != dialog);
                     if (shown == null || Grid(shown, "dgvCompanyInfo").Rows.Count == 0) return;
                     timer.Stop();
-                    Ui.Call(shown, "dgvCompanyInfo_CellMouseDoubleClick", null, null);
+                    Ui.Call(shown, "dgvCompanyInfo_CellMouseDoubleClick", null, new DataGridViewCellMouseEventArgs(0, 0, 5, 5, new MouseEventArgs(MouseButtons.Left, 2, 5, 5, 0)));
                 };
                 timer.Start();
                 Ui.Call(Ui.Find<Control>(editor, "ucTBCustomerName"), "OnButtonCustomClick", EventArgs.Empty);

@@ -25,9 +25,15 @@ namespace BRALELIX.Mini.Tests
     /// <summary>The server stand-in hosted on the client's configured loopback address for the job tests.</summary>
     public class ServerFixture : IDisposable
     {
-        readonly ServiceHost _host;
+        ServiceHost _host;
 
         public ServerFixture()
+        {
+            Open();
+        }
+
+        /// <summary>Starts the server again after Dispose.</summary>
+        public void Open()
         {
             var client = new AdapterClient();
             _host = BRALELIX.Mini.Server.Program.CreateHost(client.Endpoint.Address.Uri.ToString());

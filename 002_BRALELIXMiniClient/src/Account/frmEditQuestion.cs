@@ -35,9 +35,11 @@ namespace BRALELIX.Mini.Client.Account
             // of zero or less opens a blank report in add mode.
             this.txtQID.Text = qid.ToString();
             // In async mode, binding waits until the message loop runs, which for a standalone
-            // window is inside ShowDialog.
+            // window is inside ShowDialog. BeginInvoke needs the window handle, so it is created
+            // first.
             if (isAsync)
             {
+                if (!this.IsHandleCreated) this.CreateHandle();
                 //采用异步绑定的方法，绑定控件内容
                 this.BeginInvoke(new Action(this.BindControl));
             }

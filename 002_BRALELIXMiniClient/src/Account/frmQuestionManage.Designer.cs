@@ -199,8 +199,8 @@ namespace BRALELIX.Mini.Client.Account
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(915, 516);
-            this.Controls.Add(this.ucPanel2);
             this.Controls.Add(this.ucPanelEx1);
+            this.Controls.Add(this.ucPanel2);
             this.Name = "frmQuestionManage";
             this.Text = "用户问题反馈";
             this.Load += new System.EventHandler(this.frmQuestionManage_Load);

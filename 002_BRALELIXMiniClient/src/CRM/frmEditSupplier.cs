@@ -239,12 +239,12 @@ namespace BRALELIX.Mini.Client.CRM
                     {
                         this._companyInfo.CompanyCode = ConvertPinYin.ConvertShortPY(this._companyInfo.CompanyName);
                     }
-                    // A Customer becomes CusAndSup. Every other type is stored as Supplier.
+                    // A Customer becomes CusAndSup, which stays. Every other type is stored as Supplier.
                     if (this._companyInfo.CompanyType == (int)CompanyType.Customer)
                     {
                         this._companyInfo.CompanyType = (int)CompanyType.CusAndSup;
                     }
-                    else
+                    else if (this._companyInfo.CompanyType != (int)CompanyType.CusAndSup)
                     {
                         this._companyInfo.CompanyType = (int)CompanyType.Supplier;
                     }

@@ -178,7 +178,8 @@ namespace BRALELIX.Mini.Client.CRM {
         }
 
         private void dgvCompanyInfo_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e) {
-            // The clicked cell is not checked; whichever row is current is returned.
+            // A double-click on the header chooses nothing; on a row, the current row is returned.
+            if (e.RowIndex < 0) return;
             this.ucBtnOk_Click(this.ucBtnOk, new EventArgs());
         }
 

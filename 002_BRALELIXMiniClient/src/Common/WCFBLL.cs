@@ -101,7 +101,7 @@ namespace BRALELIX.Mini.Client.Common
         {
             string strReturn = string.Empty;
 
-            if (result.Complete == ExeComplete.Success || result.Complete == ExeComplete.Failure)
+            if (result.Complete == ExeComplete.Success || result.Complete == ExeComplete.Warn || result.Complete == ExeComplete.Failure)
             {
                 strReturn = result.Message;
             }

@@ -182,9 +182,9 @@ namespace BRALELIX.Mini.Client.RFQ
                         if (fullPhone.Length >= 8)
                         {
                             areaCode = fullPhone.Substring(0, fullPhone.Length - 8);
-                            // Everything up to and including the first "86" in the prefix is
-                            // dropped.
-                            if (areaCode.IndexOf("86") != -1)// 判断是否带有国际区号
+                            // A prefix that starts with the country code 86 (or 0086) has it
+                            // dropped; an 86 further in, as in a 186 mobile, is kept.
+                            if (areaCode.StartsWith("86") || areaCode.StartsWith("0086"))// 判断是否带有国际区号
                             {
                                 areaCode = areaCode.Substring(areaCode.IndexOf("86") + 2);
                             }
@@ -243,8 +243,8 @@ namespace BRALELIX.Mini.Client.RFQ
             txtPackaging.DataBindings.Add("Text", _inquireResult, "Packaging", true, DataSourceUpdateMode.OnPropertyChanged);
             txtBrand.DataBindings.Add("Text", _inquireResult, "Brand", true, DataSourceUpdateMode.OnPropertyChanged);
             txtMakeYear.DataBindings.Add("Text", _inquireResult, "MakeYear", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtQty_IsMust.DataBindings.Add("Text", _inquireResult, "InvQty", true, DataSourceUpdateMode.OnPropertyChanged);
-            txtInvQty_IsMust.DataBindings.Add("Text", _inquireResult, "Qty", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtQty_IsMust.DataBindings.Add("Text", _inquireResult, "Qty", true, DataSourceUpdateMode.OnPropertyChanged);
+            txtInvQty_IsMust.DataBindings.Add("Text", _inquireResult, "InvQty", true, DataSourceUpdateMode.OnPropertyChanged);
             txtPrice_IsMust.DataBindings.Add("Text", _inquireResult, "Price", true, DataSourceUpdateMode.OnPropertyChanged);
             txtFromWhere.DataBindings.Add("Text", _inquireResult, "DataFrom", true, DataSourceUpdateMode.OnPropertyChanged);
 
@@ -295,6 +295,8 @@ namespace BRALELIX.Mini.Client.RFQ
                             }
                             else
                             {
+                                // No call was made, so no hang-up will take the handler off.
+                                Phone.PhoneDown -= new PhoneCallEventHandler(Phone_PhoneDown);
                                 btnCallOne.Enabled = true;
                                 ShowMessage("设备异常,请正确接上设备并重新登录系统再拔号！");
                             }

@@ -665,6 +665,11 @@ namespace BRALELIX.Mini.Client.SPM
                     (e.Control as TextBox).CharacterCasing = CharacterCasing.Upper;
                 }
             }
+            // The editing box is shared by the text columns, so the others set it back.
+            else if (e.Control is TextBox)
+            {
+                (e.Control as TextBox).CharacterCasing = CharacterCasing.Normal;
+            }
         }
     }
 }

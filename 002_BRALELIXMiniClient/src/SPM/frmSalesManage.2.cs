@@ -222,7 +222,7 @@ namespace BRALELIX.Mini.Client.SPM
         void _dtCustomerRequest_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
         {
             if (e.Column.ColumnName == "IsInquiry" || e.Column.ColumnName == "IsShip" || e.Column.ColumnName == "IsReceived"
-                || e.Column.ColumnName == "IsActive")
+                || e.Column.ColumnName == "IsPayment" || e.Column.ColumnName == "IsActive")
             {
                 int id = e.Row["BDLineID"].ToInt32();
                 bool isLocked = e.Column.ColumnName == "IsActive" ? e.ProposedValue.ToInt32() == 4 : e.Row["IsActive"].ToInt32() == 4;
@@ -506,9 +506,13 @@ namespace BRALELIX.Mini.Client.SPM
         private void ucBtnSave_Click(object sender, EventArgs e)
         {
             ucBtnSearch.Enabled = false;
-            // Commits a cell still in edit so its value reaches the table before GetChanges checks
-            // it.
+            // Commits a cell still in edit, on whichever tab, so its value reaches the table before
+            // GetChanges checks it.
+            dgvAll.EndEdit();
             dgvCustomerRequest.EndEdit();
+            dgvQuotedPrice.EndEdit();
+            dgvTransports.EndEdit();
+            dgvFinance.EndEdit();
             if (_dtCustomerRequest.GetChanges() == null)
             {
                 ShowMessage("数据没有发生变化！");

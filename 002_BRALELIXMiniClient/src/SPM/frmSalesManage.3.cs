@@ -193,9 +193,10 @@ namespace BRALELIX.Mini.Client.SPM
             // RowIndex -1 is the header row, which has no cells to recompute.
             if (e.RowIndex != -1)
             {
-                // Only quantity and the two prices feed the profit and amount figures; edits to
+                // Only quantity and the prices feed the profit and amount figures; edits to
                 // other columns skip the recalculation.
-                if (dgvAll.Columns[e.ColumnIndex].DataPropertyName == "Qty" || dgvAll.Columns[e.ColumnIndex].DataPropertyName == "BuyPrice" || dgvAll.Columns[e.ColumnIndex].DataPropertyName == "QuotePrice")
+                if (dgvAll.Columns[e.ColumnIndex].DataPropertyName == "Qty" || dgvAll.Columns[e.ColumnIndex].DataPropertyName == "BuyPrice" || dgvAll.Columns[e.ColumnIndex].DataPropertyName == "QuotePrice"
+                    || dgvAll.Columns[e.ColumnIndex].DataPropertyName == "SalesPrice")
                 {
                     CalculateProfit(dgvAll, this.dgvAll.Rows[e.RowIndex]);
                     CalculateAmount(dgvAll, this.dgvAll.Rows[e.RowIndex]);
@@ -302,7 +303,7 @@ namespace BRALELIX.Mini.Client.SPM
             // 3.02.
             decimal rAmount = Math.Round(qty * salesPrice, 2, MidpointRounding.AwayFromZero);
             decimal pAmount = Math.Round(qty * buyPrice, 2, MidpointRounding.AwayFromZero);
-            // A zero or negative receivable is shown as an empty cell.
+            // A zero or negative receivable or payable is shown as an empty cell.
             if (rAmount > 0)
             {
                 dgvr.Cells["col" + colPre + "ReceivableAmount"].Value = rAmount;
@@ -318,7 +319,7 @@ namespace BRALELIX.Mini.Client.SPM
             }
             else
             {
-                dgvr.Cells["col" + colPre + "PayableAmount"].Value = pAmount;
+                dgvr.Cells["col" + colPre + "PayableAmount"].Value = DBNull.Value;
             }
         }
         #endregion
@@ -327,10 +328,11 @@ namespace BRALELIX.Mini.Client.SPM
         {
             if (e.RowIndex != -1)
             {
-                if (dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "Qty" || dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "BuyPrice" || dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "QuotePrice")
+                if (dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "Qty" || dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "BuyPrice" || dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "QuotePrice"
+                    || dgvFinance.Columns[e.ColumnIndex].DataPropertyName == "SalesPrice")
                 {
-                    // Finance recomputes amounts only, and only when Qty, BuyPrice or QuotePrice
-                    // changes; a change in SalesPrice does not trigger it.
+                    // Finance recomputes amounts only, and only when Qty, BuyPrice, QuotePrice or
+                    // SalesPrice changes.
                     CalculateAmount(dgvFinance, dgvFinance.Rows[e.RowIndex]);
                 }
             }

@@ -26,8 +26,15 @@ namespace BRALELIX.Mini.Client.SPM
             var logic = new CRM_UserPhoneSetupLogic();            
             // The bindings use OnPropertyChanged, so every edit is already in PhoneSetup and
             // nothing is read back from the controls.
-            logic.SaveCRM_UserPhoneSetup(GlobalVar.PhoneSetup);
-            this.Close();
+            // The form closes only after a successful save; on failure it stays open with the message.
+            if (IsWcfExeSuccess(logic.SaveCRM_UserPhoneSetup(GlobalVar.PhoneSetup)))
+            {
+                this.Close();
+            }
+            else
+            {
+                this.btnPSSave.Enabled = true;
+            }
         }
 
         private void frmUserPhoneSet_Load(object sender, EventArgs e)

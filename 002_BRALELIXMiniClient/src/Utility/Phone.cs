@@ -114,7 +114,8 @@ namespace BRALELIX.Mini.Client.Utility
         public static bool OpenUBox()
         {
             // Returns true only when this call opened the box. A second call while open returns
-            // false, and so does any exception from ubox_open.
+            // false, and so does any exception from ubox_open, which leaves the box closed for a
+            // later try.
             var result = false;
             try
             {
@@ -129,6 +130,7 @@ namespace BRALELIX.Mini.Client.Utility
             }
             catch
             {
+                _uboxCallBackHandle = null;
             }
             return result;
         }
@@ -193,7 +195,14 @@ namespace BRALELIX.Mini.Client.Utility
             // Every event refreshes the handle that CallUp later uses.
             UboxId = uboxHnd;//存句柄
 
-            WritePhoneLog(UboxId, eventID);
+            // A log that cannot be written must not stop the event on the box's thread.
+            try
+            {
+                WritePhoneLog(UboxId, eventID);
+            }
+            catch
+            {
+            }
             switch ((ENUM_UBOX_EVENT)eventID)
             {
                     //通过设备插入
@@ -219,7 +228,10 @@ namespace BRALELIX.Mini.Client.Utility
                    break;
                    //呼叫取消     
                 case ENUM_UBOX_EVENT.UBOX_EVENT_RING_CANCEL:
+                   // The call that rang in ended unanswered, so a later hang-up times nothing.
                    IsKeepCall = false;
+                   isCallIn = false;
+                   startCall = DateTime.MinValue;
                    RaiseStatusEvent(CancelRing);
                    break;
                     //接起电话

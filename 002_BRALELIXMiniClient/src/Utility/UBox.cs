@@ -124,7 +124,7 @@ namespace BRALELIX.Mini.Client.Utility
         //从(ubox)设备的eeprom里读取数据
         //成功返回0，失败返回-2 以下三个函数是调试用函数，一般用户程序中用不到。
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_read_eeprom")]
-        public static extern int ubox_read_eeprom(IntPtr uboxHnd, string  addr, string  outdata, int len);
+        public static extern int ubox_read_eeprom(IntPtr uboxHnd, string  addr, [Out] byte[] outdata, int len);
         
         //从(ubox)设备的eeprom里写数据
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_write_eeprom")]
@@ -132,7 +132,7 @@ namespace BRALELIX.Mini.Client.Utility
         
         //从(ubox)设备的eeprom里读取数据
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_read_eepromEx")]
-        public static extern int ubox_read_eepromEx(IntPtr uboxHnd, string  addr, string  outdata, int len);
+        public static extern int ubox_read_eepromEx(IntPtr uboxHnd, string  addr, [Out] byte[] outdata, int len);
         
         //软摘机，返回0
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_soft_hook_off")]
@@ -150,7 +150,7 @@ namespace BRALELIX.Mini.Client.Utility
         /// <param name="len">传入 16 的长度</param>
         /// <returns></returns>
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_get_usernum")]
-        public static extern int ubox_get_usernum(IntPtr uboxHnd, string  user_num, int  len);
+        public static extern int ubox_get_usernum(IntPtr uboxHnd, [Out] byte[] user_num, int  len);
         
         //设置缩位拨号信令音，本函数最好别用，因为底层控制线路硬件用到这些参数，如果改动了，电源断电后就成为最新设置的参数，
         //如需改动参数，请与设备厂商沟通解决。
@@ -159,7 +159,7 @@ namespace BRALELIX.Mini.Client.Utility
         
         //得到产品型号信息，和ubox_get_product_ID 一样。
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_get_product_name")]
-        public static extern int ubox_get_product_name(IntPtr uboxHnd, string  product_name);
+        public static extern int ubox_get_product_name(IntPtr uboxHnd, System.Text.StringBuilder product_name);
         
         //为了兼容rb2100等设备的ringback报文格式，需要在应用程序端手动设置UBOX的发送stop报文方式
         [DllImport("phonic_ubox.dll", EntryPoint = "ubox_set_message_param")]

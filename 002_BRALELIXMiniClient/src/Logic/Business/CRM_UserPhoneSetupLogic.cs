@@ -31,10 +31,9 @@ namespace BRALELIX.Mini.Client.Logic.Business
             return result;
         }
 
-        public void SaveCRM_UserPhoneSetup(CRM_UserPhoneSetupResult param)
+        public ExeResult SaveCRM_UserPhoneSetup(CRM_UserPhoneSetupResult param)
         {
-            // The ExeResult is dropped, so callers get no sign of a failed save.
-            WCFBLL.Execute("BRALELIX.Mini.BLL.Business.CRM_UserPhoneSetupBLL", "Add", param);
+            return WCFBLL.Execute("BRALELIX.Mini.BLL.Business.CRM_UserPhoneSetupBLL", "Add", param);
         }
     }
 }

@@ -59,7 +59,16 @@ namespace BRALELIX.Mini.Client.Logic.Version
             {
                 XmlDocument xmlDoc = new XmlDocument();
                 xmlDoc.XmlResolver = null;
-                xmlDoc.Load(currentDir + versionXmlFile);
+                // A truncated or malformed version file means no update, as a failed download does.
+                try
+                {
+                    xmlDoc.Load(currentDir + versionXmlFile);
+                }
+                catch (XmlException)
+                {
+                    myClient.Dispose();
+                    return false;
+                }
                 XmlNode xmlRoot = xmlDoc.SelectSingleNode("Update");
                 if (xmlRoot != null)
                 {
@@ -103,6 +112,7 @@ namespace BRALELIX.Mini.Client.Logic.Version
                     }
                 }
             }
+            myClient.Dispose();
             return result;
         }
     }

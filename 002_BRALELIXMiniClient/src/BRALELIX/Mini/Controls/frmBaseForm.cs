@@ -146,8 +146,8 @@ namespace BRALELIX.Mini.Controls
             Type type = null;
             if (excludeTypes == null)
             {
-                // Null selects the default exclusions. An empty list excludes nothing, so labels
-                // and buttons are read too.
+                // Null selects the default exclusions. An empty list excludes nothing; only text
+                // boxes and combo boxes are read either way.
                 excludeTypes = new List<Type>();
                 excludeTypes.Add(typeof(UcLabel));
                 excludeTypes.Add(typeof(UcLabelX));
@@ -184,7 +184,7 @@ namespace BRALELIX.Mini.Controls
                             propertyValue = type.GetProperty("Text").GetValue(con, null);
                             if (propertyValue == null) { continue; }
                         }
-                        if (type == typeof(UcComboBox))
+                        else if (type == typeof(UcComboBox))
                         {
                             propertyValue = type.GetProperty("SelectedIndex").GetValue(con, null);
                             // A negative index means nothing is selected. The entity property is
@@ -205,6 +205,7 @@ namespace BRALELIX.Mini.Controls
                             }
                             if (propertyValue == null) { continue; }
                         }
+                        else { continue; }
                         propertyInfo = obj.GetType().GetProperty(propertyName);
                         if (propertyInfo != null)
                         {
@@ -233,16 +234,19 @@ namespace BRALELIX.Mini.Controls
                                 // A blank value creates a new Guid, so each call on a blank field
                                 // produces a different key.
                                 if (propertyValue.ToString().Trim().Equals(String.Empty)) { propertyValue = Guid.NewGuid(); }
+                                else { propertyValue = new Guid(propertyValue.ToString()); }
                             }
                             else if (propertyInfo.PropertyType == typeof(DateTime))
                             {
                                 // A blank date is stored as DateTime.MinValue, not left empty.
                                 if (propertyValue.ToString().Trim().Equals(String.Empty)) { propertyValue = DateTime.MinValue; }
+                                else { propertyValue = DateTime.Parse(propertyValue.ToString()); }
                             }
                             else
                             {
-                                // Blank text becomes the int 0 for every type not handled above.
-                                if (propertyValue.ToString().Trim().Equals(String.Empty)) { propertyValue = 0; }
+                                // Blank text becomes zero of the property's type for every type not
+                                // handled above.
+                                if (propertyValue.ToString().Trim().Equals(String.Empty)) { propertyValue = Convert.ChangeType(0, propertyInfo.PropertyType); }
                                 else
                                 {
                                     // This throws a FormatException when the text does not parse
