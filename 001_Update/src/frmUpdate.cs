@@ -165,9 +165,10 @@ namespace Update
                 return;
             }
 
-            if (!Directory.Exists(Path.GetDirectoryName(Path.Combine(_tmpDir, originalFileName))))
+            string fileDir = Path.GetDirectoryName(Path.Combine(_tmpDir, originalFileName));
+            if (!Directory.Exists(fileDir))
             {
-                Directory.CreateDirectory(Path.GetDirectoryName(Path.Combine(_tmpDir, originalFileName)));
+                Directory.CreateDirectory(fileDir);
             }
 
             UnZipFile(e.Result, _tmpDir + "\\" + originalFileName);
