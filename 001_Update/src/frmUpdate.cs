@@ -16,13 +16,13 @@ namespace Update
         private int _downLength = 0;
         private int _downedBytes = 0;
         private const int WM_USER = 0x0400;
-        private const int WM_NOUPDATE = 0x0400 + 1;
-        private const int WM_HASUPDATE = 0x0400 + 2;
-        private const int WM_DOWNLOADING = 0x0400 + 3;
-        private const int WM_DOWNLOADFINNISH = 0x0400 + 4;
-        private const int WM_DOWNPROCESSREPORT = 0x0400 + 5;
-        private const int WM_DOWNLOADCOUNTFULL = 0x0400 + 6;
-        private const int WM_HASIMMEDIATELY = 0x0400 + 7;
+        private const int WM_NOUPDATE = WM_USER + 1;
+        private const int WM_HASUPDATE = WM_USER + 2;
+        private const int WM_DOWNLOADING = WM_USER + 3;
+        private const int WM_DOWNLOADFINISH = WM_USER + 4;
+        private const int WM_DOWNPROCESSREPORT = WM_USER + 5;
+        private const int WM_DOWNLOADCOUNTFULL = WM_USER + 6;
+        private const int WM_HASIMMEDIATELY = WM_USER + 7;
 
         [System.Runtime.InteropServices.DllImport("User32.dll", CharSet = System.Runtime.InteropServices.CharSet.Auto)]
         public static extern int SendMessage(IntPtr hWnd, uint Msg, IntPtr wParam, IntPtr lParam);
@@ -123,9 +123,9 @@ namespace Update
                     }
                     if (CompareVerNo(verNo, setupVerNo) > 0)
                     {
-                        _updateFiles.Add(xmlElement.GetAttribute("OriginalFileName"));
+                        _updateFiles.Add(originalName);
                         _updateDownFiles.Add(xmlElement.GetAttribute("ZipFileName"));
-                        _htDownStatus.Add(xmlElement.GetAttribute("OriginalFileName"), false);
+                        _htDownStatus.Add(originalName, false);
                         _downLength += Convert.ToInt32(xmlElement.GetAttribute("FileLength"));
                     }
                 }
@@ -187,7 +187,7 @@ namespace Update
                 }
                 if (allUpdated)
                 {
-                    SendMessage((IntPtr)userState[1], WM_DOWNLOADFINNISH, IntPtr.Zero, IntPtr.Zero);
+                    SendMessage((IntPtr)userState[1], WM_DOWNLOADFINISH, IntPtr.Zero, IntPtr.Zero);
                 }
             }
         }
@@ -290,7 +290,7 @@ namespace Update
 
             if (!string.IsNullOrEmpty(runFile))
             {
-                System.Diagnostics.Process p = new System.Diagnostics.Process();
+                Process p = new Process();
                 p.StartInfo.FileName = runFile;
                 p.Start();
             }
@@ -455,7 +455,7 @@ namespace Update
                     }
                     pbxUpdate.Text = string.Format("正在更新({0}%),请稍后...", pbxUpdate.Value);
                     break;
-                case WM_DOWNLOADFINNISH:
+                case WM_DOWNLOADFINISH:
                     Restart();
                     break;
             }
