@@ -72,8 +72,8 @@ namespace BRALELIX.Mini.Client.SPM
             }
             if (_bomGUID != Guid.Empty)
             {
-                BOM_MasterLogic logic1 = new BOM_MasterLogic();
-                ExeResult d = logic1.SearchCustomerRequest(_bomGUID);
+                BOM_MasterLogic masterLogic = new BOM_MasterLogic();
+                ExeResult d = masterLogic.SearchCustomerRequest(_bomGUID);
                 // When loading fails, the form falls back to a blank request with the defaults
                 // from InitMasterData.
                 if (IsWcfExeSuccess(d))
@@ -272,7 +272,7 @@ namespace BRALELIX.Mini.Client.SPM
             }
         }
 
-        private void SetCustomerInfo(BRALELIX.Mini.Frame.Entity.ExeResult exeResult)
+        private void SetCustomerInfo(ExeResult exeResult)
         {
             CRM_CompanyCombinateResult company = exeResult.Result as CRM_CompanyCombinateResult;
             if (company != null)
@@ -548,10 +548,9 @@ namespace BRALELIX.Mini.Client.SPM
                                 }
                                 foreach (var line in _delBomList)
                                 {
-                                    List<BOM_DetailLineResult> i = masterResult.DetailList;
                                     // A deletion stub holds only the line's ID, GUID and Model,
                                     // with IsActive = 3 marking it as removed.
-                                    i.Add(new BOM_DetailLineResult()
+                                    masterResult.DetailList.Add(new BOM_DetailLineResult()
                                     {
                                         BDLineID = line.BDLineID,
                                         BDLineGUID = line.BDLineGUID,

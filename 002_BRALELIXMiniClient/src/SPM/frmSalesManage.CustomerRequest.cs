@@ -22,7 +22,7 @@ namespace BRALELIX.Mini.Client.SPM
     {
         /// <summary>
         /// Maps each grid's Name to the prefix used in its designer column names.
-        /// SetGridRowBackColor and SetGridRowStatus build names such as "col" + prefix + "BDLineID"
+        /// SetGridRowReadOnly and SetGridRowStatus build names such as "col" + prefix + "BDLineID"
         /// from it. A grid with no entry gets a null prefix, so its column lookups fail.
         /// </summary>
         Hashtable _htColPre = new Hashtable();
@@ -192,7 +192,7 @@ namespace BRALELIX.Mini.Client.SPM
         /// </summary>
         private void ChangeSetStatusButtonText(DataRowView drv)
         {
-            bool isLocked = drv["IsActive"].ToInt32() == 4;
+            bool isLocked = drv["IsActive"].ToInt32() == (int)RequestStatus.Locked;
             bool isReceived = drv["IsReceived"].ToBooleanHasNull();
             bool isTransport = drv["IsShip"].ToBooleanHasNull();
             bool isInquired = drv["IsInquiry"].ToBooleanHasNull();
@@ -219,13 +219,13 @@ namespace BRALELIX.Mini.Client.SPM
         /// Keeps the derived row status and the audit fields in step with cell edits. The changed
         /// column is read from ProposedValue and every other column from the row.
         /// </summary>
-        void _dtCustomerRequest_ColumnChanged(object sender, System.Data.DataColumnChangeEventArgs e)
+        void _dtCustomerRequest_ColumnChanged(object sender, DataColumnChangeEventArgs e)
         {
             if (e.Column.ColumnName == "IsInquiry" || e.Column.ColumnName == "IsShip" || e.Column.ColumnName == "IsReceived"
                 || e.Column.ColumnName == "IsPayment" || e.Column.ColumnName == "IsActive")
             {
                 int id = e.Row["BDLineID"].ToInt32();
-                bool isLocked = e.Column.ColumnName == "IsActive" ? e.ProposedValue.ToInt32() == 4 : e.Row["IsActive"].ToInt32() == 4;
+                bool isLocked = e.Column.ColumnName == "IsActive" ? e.ProposedValue.ToInt32() == (int)RequestStatus.Locked : e.Row["IsActive"].ToInt32() == (int)RequestStatus.Locked;
                 bool isPayment = e.Column.ColumnName == "IsPayment" ? e.ProposedValue.ToBooleanHasNull() : e.Row["IsPayment"].ToBooleanHasNull();
                 bool isReceived = e.Column.ColumnName == "IsReceived" ? e.ProposedValue.ToBooleanHasNull() : e.Row["IsReceived"].ToBooleanHasNull();
                 bool isTransport = e.Column.ColumnName == "IsShip" ? e.ProposedValue.ToBooleanHasNull() : e.Row["IsShip"].ToBooleanHasNull();
@@ -568,18 +568,17 @@ namespace BRALELIX.Mini.Client.SPM
 
         #region Methods of set grid rows status
         /// <summary>
-        /// Despite the name, this sets the row read-only when IsActive is 4, so locked rows cannot
-        /// be edited.
+        /// Sets the row read-only when IsActive is 4, so locked rows cannot be edited.
         /// </summary>
-        private void SetGridRowBackColor(DataGridView dgv, DataGridViewRow dgvr)
+        private void SetGridRowReadOnly(DataGridView dgv, DataGridViewRow dgvr)
         {
             string sPre = _htColPre[dgv.Name] as string;
             DataRow dr = _dtCustomerRequest.Rows.Find(dgvr.Cells["col" + sPre + "BDLineID"].Value);
-            if (dr != null && dr["IsActive"].ToInt32() == 4)
+            if (dr != null && dr["IsActive"].ToInt32() == (int)RequestStatus.Locked)
                 dgvr.ReadOnly = true;
         }
 
-        private void SetGridRowBackColor(DataGridViewRow dgvr, RequestStatus status)
+        private void SetGridRowReadOnly(DataGridViewRow dgvr, RequestStatus status)
         {
             if (status == RequestStatus.Locked) dgvr.ReadOnly = true;
         }
@@ -591,7 +590,7 @@ namespace BRALELIX.Mini.Client.SPM
             {
                 foreach (DataGridViewRow dgvr in dgvCustomerRequest.Rows)
                 {
-                    SetGridRowBackColor(dgvCustomerRequest, dgvr);
+                    SetGridRowReadOnly(dgvCustomerRequest, dgvr);
                 }
             }
         }
@@ -602,7 +601,7 @@ namespace BRALELIX.Mini.Client.SPM
             {
                 foreach (DataGridViewRow dgvr in dgvTransports.Rows)
                 {
-                    SetGridRowBackColor(dgvTransports, dgvr);
+                    SetGridRowReadOnly(dgvTransports, dgvr);
                 }
             }
         }
@@ -616,7 +615,7 @@ namespace BRALELIX.Mini.Client.SPM
                     // Amounts are computed before the lock check, so locked rows still show their
                     // totals.
                     CalculateAmount(dgvFinance, dgvr);
-                    SetGridRowBackColor(dgvFinance, dgvr);
+                    SetGridRowReadOnly(dgvFinance, dgvr);
                 }
             }
         }
@@ -696,13 +695,13 @@ namespace BRALELIX.Mini.Client.SPM
                     if (dgvr.Cells["col" + sTabPre + "Select"].Value.ToBooleanHasNull() == true)
                     {
                         bChk = true;
-                        SetRowStatusBuyDgvr(dgvr, sTabPre, status);
+                        SetRowStatusByDgvr(dgvr, sTabPre, status);
                         dgvr.Cells["col" + sTabPre + "Select"].Value = false;
                     }
                 }
                 if (!bChk && dgv.CurrentRow != null)
                 {
-                    SetRowStatusBuyDgvr(dgv.CurrentRow, sTabPre, status);
+                    SetRowStatusByDgvr(dgv.CurrentRow, sTabPre, status);
                     return;
                 }
                 else if (!bChk)

@@ -32,7 +32,7 @@ namespace BRALELIX.Mini.Client.SPM
         /// </summary>
         /// <param name="bdlineid"></param>
         /// <param name="status"></param>
-        private void SetRowStatusBuyDgvr(DataGridViewRow dgvr, string prefix, CommonEnum.RequestStatus status)
+        private void SetRowStatusByDgvr(DataGridViewRow dgvr, string prefix, CommonEnum.RequestStatus status)
         {
             // Rows.Find needs _dtCustomerRequest to have a primary key on the BD line id; a row
             // whose id is missing from that table is left untouched.
@@ -92,8 +92,9 @@ namespace BRALELIX.Mini.Client.SPM
             }
         }
         /// <summary>
-        /// Recolours the row with this BD line id in each of the five grids; only the first match
-        /// per grid is changed, on the assumption that an id appears at most once in a grid.
+        /// Sets the row with this BD line id read-only in each of the five grids when the status is
+        /// locked; only the first match per grid is changed, on the assumption that an id appears
+        /// at most once in a grid.
         /// </summary>
         private void SetRowStatusByBDLineID(int bdlineid, CommonEnum.RequestStatus status)
         {
@@ -104,8 +105,8 @@ namespace BRALELIX.Mini.Client.SPM
                     if (bdlineid == CommonExt.ToInt32(row.Cells["colAllBDLineID"].Value))
                     {
                         // The break stops at the first match, so a duplicate id further down the
-                        // grid keeps its old colour.
-                        SetGridRowBackColor(row, status);
+                        // grid is left as it is.
+                        SetGridRowReadOnly(row, status);
                         break;
                     }
                 }
@@ -116,7 +117,7 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     if (bdlineid == CommonExt.ToInt32(row.Cells["colRQBDLineID"].Value))
                     {
-                        SetGridRowBackColor(row, status);
+                        SetGridRowReadOnly(row, status);
                         break;
                     }
                 }
@@ -127,7 +128,7 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     if (bdlineid == CommonExt.ToInt32(row.Cells["colQPBDLineID"].Value))
                     {
-                        SetGridRowBackColor(row, status);
+                        SetGridRowReadOnly(row, status);
                         break;
                     }
                 }
@@ -138,7 +139,7 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     if (bdlineid == CommonExt.ToInt32(row.Cells["colTPBDLineID"].Value))
                     {
-                        SetGridRowBackColor(row, status);
+                        SetGridRowReadOnly(row, status);
                         break;
                     }
                 }
@@ -149,7 +150,7 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     if (bdlineid == CommonExt.ToInt32(row.Cells["colFNBDLineID"].Value))
                     {
-                        SetGridRowBackColor(row, status);
+                        SetGridRowReadOnly(row, status);
                         break;
                     }
                 }
@@ -177,8 +178,8 @@ namespace BRALELIX.Mini.Client.SPM
                 {
                     CalculateProfit(dgvAll, row);
                     CalculateAmount(dgvAll, row);
-                    // 设置背景色
-                    SetGridRowBackColor(dgvAll, row);
+                    // 锁定的行设为只读
+                    SetGridRowReadOnly(dgvAll, row);
                 }                
             }
         }
@@ -213,7 +214,7 @@ namespace BRALELIX.Mini.Client.SPM
                 foreach (DataGridViewRow row in this.dgvQuotedPrice.Rows)
                 {
                     CalculateProfit(dgvQuotedPrice, row);
-                    SetGridRowBackColor(dgvQuotedPrice, row);
+                    SetGridRowReadOnly(dgvQuotedPrice, row);
                 }
             }
         }
@@ -404,7 +405,7 @@ namespace BRALELIX.Mini.Client.SPM
         /// <summary>
         /// 网上平台选中询价结果后，打开采购询价页
         /// </summary>
-        private void frmSearch_EvtBindDataToParentFrm(List<BRALELIX.Mini.Client.Entity.B2BSelectRowEntity> selectEntitys)
+        private void frmSearch_EvtBindDataToParentFrm(List<B2BSelectRowEntity> selectEntitys)
         {
 
             string model = string.Empty;
