@@ -198,11 +198,11 @@ namespace BRALELIX.Mini.Client.CRM
                 // The hidden id text must be a GUID here, or the Guid constructor throws.
                 param.CCompanyID = new Guid(this.txtCCompanyID.Text);
             }
-            ExeResult reslut = logic.GetCompanyInfo(param);
+            ExeResult result = logic.GetCompanyInfo(param);
             CRM_CompanyInfoResult model = new CRM_CompanyInfoResult();
-            if (IsWcfExeSuccess(reslut))
+            if (IsWcfExeSuccess(result))
             {
-                model = reslut.Result as CRM_CompanyInfoResult;
+                model = result.Result as CRM_CompanyInfoResult;
                 if (model != null && model.CCompanyID != null)//编辑
                 {
                     _companyInfo = model;
@@ -234,13 +234,13 @@ namespace BRALELIX.Mini.Client.CRM
                             _companyInfo.CompanyCode = ConvertPinYin.ConvertShortPY(this._companyInfo.CompanyName);
                         }
                         //公司类型
-                        if (_companyInfo.CompanyType == 2)
+                        if (_companyInfo.CompanyType == (int)CompanyType.Supplier)
                         {
-                            _companyInfo.CompanyType = 3;
+                            _companyInfo.CompanyType = (int)CompanyType.CusAndSup;
                         }
                         else
                         {
-                            _companyInfo.CompanyType = 1;
+                            _companyInfo.CompanyType = (int)CompanyType.Customer;
                         }
 
                         ConvertEntityToControl(panMain.Controls, _companyInfo, null);
@@ -314,11 +314,11 @@ namespace BRALELIX.Mini.Client.CRM
 
                 // The directory record is copied with a new GUID and CAutoID 0, so the save takes
                 // the Add path.
-                CRM_CompanyInfoResult json = new CRM_CompanyInfoResult();
-                json = CommonUtils.CopyObjToObj<PUB_CompanyInfoResult, CRM_CompanyInfoResult>(pubInfo, json);
-                json.CCompanyID = Guid.NewGuid();
-                json.ContractList = new List<CRM_CompanyContactsResult>();
-                json.CAutoID = 0;
+                CRM_CompanyInfoResult model = new CRM_CompanyInfoResult();
+                model = CommonUtils.CopyObjToObj<PUB_CompanyInfoResult, CRM_CompanyInfoResult>(pubInfo, model);
+                model.CCompanyID = Guid.NewGuid();
+                model.ContractList = new List<CRM_CompanyContactsResult>();
+                model.CAutoID = 0;
                 CRM_CompanyContactsResult contact = new CRM_CompanyContactsResult();
                 foreach (var item in pubInfo.ContractList)
                 {
@@ -327,14 +327,14 @@ namespace BRALELIX.Mini.Client.CRM
                     // Directory contact ids are cleared. Each contact gets a new ContactGUID and
                     // points at the new company id.
                     contact.ContactID = 0;
-                    contact.CCompanyID = json.CCompanyID;
+                    contact.CCompanyID = model.CCompanyID;
                     contact.ContactGUID = Guid.NewGuid();//联系人ID添加guid
-                    json.ContractList.Add(contact);
+                    model.ContractList.Add(contact);
                 }
-                ConvertEntityToControl(panMain.Controls, json, null);
-                this.ucCompanyDetail1.Search(json.ContractList);
+                ConvertEntityToControl(panMain.Controls, model, null);
+                this.ucCompanyDetail1.Search(model.ContractList);
 
-                CCompanyID = json.CCompanyID;
+                CCompanyID = model.CCompanyID;
                 // Keeps the hidden id box in step with CCompanyID.
                 this.txtCCompanyID.Text = CCompanyID.ToString();
 
@@ -356,7 +356,7 @@ namespace BRALELIX.Mini.Client.CRM
             GetEditData();
         }
         #endregion
-        private void frmEditCompanyInfo_Load(object sender, System.EventArgs e)
+        private void frmEditCompanyInfo_Load(object sender, EventArgs e)
         {
 
         }
@@ -366,7 +366,7 @@ namespace BRALELIX.Mini.Client.CRM
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnSave_Click(object sender, System.EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             // Disabled to block a second submit while saving. It is re-enabled on validation
             // failure or a failed call, and on success the form closes.
@@ -424,7 +424,7 @@ namespace BRALELIX.Mini.Client.CRM
             this.btnSave.Enabled = true;
         }
 
-        private void txtCompanyName_Leave(object sender, System.EventArgs e)
+        private void txtCompanyName_Leave(object sender, EventArgs e)
         {
             if (this.txtCompanyName.Text.Trim() == "")
             {
@@ -439,7 +439,7 @@ namespace BRALELIX.Mini.Client.CRM
             SetTextByCoNameFromPub();
         }
 
-        private void btnCancel_Click(object sender, System.EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Close();
         }
@@ -449,14 +449,11 @@ namespace BRALELIX.Mini.Client.CRM
         /// </summary>
         public bool CheckIsChanged()
         {
-            bool v = false;
-
             CRM_CompanyInfoResult param = new CRM_CompanyInfoResult();
             param = ConvertControlToEntity(panMain.Controls, param, null);
 
             // Compares the current form contents with the record held in _companyInfo.
-            v = CommonUtils.CompareObject(param, _companyInfo);
-            return v;
+            return CommonUtils.CompareObject(param, _companyInfo);
         }
         #endregion
         #endregion

@@ -630,7 +630,7 @@ namespace BRALELIX.Mini.Client.CRM
             this.Controls.Add(this.panTop);
             this.Name = "frmEditSupplier";
             this.Text = "供应商资料编辑";
-            this.Load += new System.EventHandler(this.frmEditCompanyInfo_Load);
+            this.Load += new System.EventHandler(this.frmEditSupplier_Load);
             this.panTop.ResumeLayout(false);
             this.panDtl.ResumeLayout(false);
             this.panMain.ResumeLayout(false);

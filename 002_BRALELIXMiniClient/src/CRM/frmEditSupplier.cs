@@ -145,17 +145,17 @@ namespace BRALELIX.Mini.Client.CRM
             }
             if (this.cmbIndustry.DataSource == null)
             {
-                List<PUB_DictItemResult> Industry = logic.GetDataDictByItemCode(DataDictCode.Industry);
+                List<PUB_DictItemResult> industry = logic.GetDataDictByItemCode(DataDictCode.Industry);
                 this.cmbIndustry.DisplayMember = "ItemName";
                 this.cmbIndustry.ValueMember = "Value";
-                this.cmbIndustry.DataSource = Industry;
+                this.cmbIndustry.DataSource = industry;
             }
             if (this.cmbGoodsSource.DataSource == null)
             {
-                List<PUB_DictItemResult> goodsSourve = logic.GetDataDictByItemCode(DataDictCode.GoodsSource);
+                List<PUB_DictItemResult> goodsSource = logic.GetDataDictByItemCode(DataDictCode.GoodsSource);
                 this.cmbGoodsSource.DisplayMember = "ItemName";
                 this.cmbGoodsSource.ValueMember = "Value";
-                this.cmbGoodsSource.DataSource = goodsSourve;
+                this.cmbGoodsSource.DataSource = goodsSource;
             }
         }
 
@@ -312,21 +312,21 @@ namespace BRALELIX.Mini.Client.CRM
             result = srvReq.GetPubCompanyInfo(param);
             if (IsWcfExeSuccess(result))
             {
-                PUB_CompanyInfoResult _companyResult = new PUB_CompanyInfoResult();
-                _companyResult = result.Result as PUB_CompanyInfoResult;
-                if (_companyResult == null)
+                PUB_CompanyInfoResult pubInfo = new PUB_CompanyInfoResult();
+                pubInfo = result.Result as PUB_CompanyInfoResult;
+                if (pubInfo == null)
                 {
                     return;
                 }
                 CRM_CompanyInfoResult model = new CRM_CompanyInfoResult();
                 // The directory record is copied into a new CRM entity. CAutoID 0 makes the save
                 // path call Add.
-                model = CommonUtils.CopyObjToObj<PUB_CompanyInfoResult, CRM_CompanyInfoResult>(_companyResult, model);
+                model = CommonUtils.CopyObjToObj<PUB_CompanyInfoResult, CRM_CompanyInfoResult>(pubInfo, model);
                 model.CCompanyID = Guid.NewGuid();
                 model.ContractList = new List<CRM_CompanyContactsResult>();
                 model.CAutoID = 0;
                 CRM_CompanyContactsResult contact = new CRM_CompanyContactsResult();
-                foreach (var p in _companyResult.ContractList)
+                foreach (var p in pubInfo.ContractList)
                 {
                     contact = new CRM_CompanyContactsResult();
                     contact = CommonUtils.CopyObjToObj<PUB_CompanyContactsResult, CRM_CompanyContactsResult>(p, contact);
@@ -371,7 +371,7 @@ namespace BRALELIX.Mini.Client.CRM
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void frmEditCompanyInfo_Load(object sender, EventArgs e)
+        private void frmEditSupplier_Load(object sender, EventArgs e)
         {
             
         }
@@ -474,14 +474,12 @@ namespace BRALELIX.Mini.Client.CRM
         /// <returns></returns>
         public bool CheckIsChanged()
         {
-            bool r = false;
             CRM_CompanyInfoResult model = new CRM_CompanyInfoResult();
             //从界面载入数据
             model = this.ConvertControlToEntity(this.panMain.Controls, model, null);
             // This returns the result of CompareObject between the form contents and the
             // _companyInfo baseline.
-            r = CommonUtils.CompareObject<CRM_CompanyInfoResult, CRM_CompanyInfoResult>(model, this._companyInfo);
-            return r;
+            return CommonUtils.CompareObject<CRM_CompanyInfoResult, CRM_CompanyInfoResult>(model, this._companyInfo);
         }
         #endregion
     }

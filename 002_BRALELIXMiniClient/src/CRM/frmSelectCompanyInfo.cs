@@ -10,7 +10,7 @@ using BRALELIX.Mini.Frame.Entity;
 using BRALELIX.Mini.Utility;
 
 namespace BRALELIX.Mini.Client.CRM {
-    public partial class frmSelectCompanyInfo : BRALELIX.Mini.Controls.frmBaseForm {
+    public partial class frmSelectCompanyInfo : frmBaseForm {
 
         /// <summary>
         /// 搜素方式
@@ -170,7 +170,7 @@ namespace BRALELIX.Mini.Client.CRM {
                 // Current is a DataRowView from the table's DefaultView. The caller reads it from
                 // Tag after DialogResult.OK.
                 this.Tag = this._bsCompanyInfo.Current;
-                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             } else {
                 this.ShowMessage("请选择公司资料");

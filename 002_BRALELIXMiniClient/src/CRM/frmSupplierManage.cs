@@ -42,7 +42,7 @@ namespace BRALELIX.Mini.Client.CRM
 
         /// <summary>
         /// Set while a load is running. The search button's Enabled cannot serve as this flag: under
-        /// Mono it also reads false while a modal editor is open, so the refresh after a save was dropped.
+        /// Mono it also reads false while a modal editor is open, so the refresh after a save would be dropped.
         /// </summary>
         private bool _isLoading = false;
         private void BindGrid()
@@ -115,13 +115,13 @@ namespace BRALELIX.Mini.Client.CRM
             }
         }
 
-        private void btnSearch_Click(object sender, System.EventArgs e)
+        private void btnSearch_Click(object sender, EventArgs e)
         {
             this.pagCompanyInfo.PageIndex = 1;
             this.BindGrid();
         }
 
-        private void btnDel_Click(object sender, System.EventArgs e)
+        private void btnDel_Click(object sender, EventArgs e)
         {
             if (this.grdCompanyInfo.CurrentRow == null || this.grdCompanyInfo.CurrentCell.RowIndex < 0)
             {
@@ -141,9 +141,9 @@ namespace BRALELIX.Mini.Client.CRM
             CRM_CompanyInfoResult model = new CRM_CompanyInfoResult();
             model.CAutoID = autoid;
             model.CCompanyID = guid;
-            Logic.Business.CRM_CompanyLogic logc = new Logic.Business.CRM_CompanyLogic();
+            Logic.Business.CRM_CompanyLogic logic = new Logic.Business.CRM_CompanyLogic();
             ExeResult result = new ExeResult();
-            result = logc.Del(model);
+            result = logic.Del(model);
             if (IsWcfExeSuccess(result))
             {
                 // The row is removed locally instead of reloading, so the page shows one row fewer
@@ -167,7 +167,7 @@ namespace BRALELIX.Mini.Client.CRM
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void btnAdd_Click(object sender, System.EventArgs e)
+        private void btnAdd_Click(object sender, EventArgs e)
         {
             frmEditSupplier frmEdit = new frmEditSupplier();
             // No refresh handler is attached here, so a new supplier appears only after the next
@@ -175,7 +175,7 @@ namespace BRALELIX.Mini.Client.CRM
             frmEdit.OpenWindow(0, null,true);
         }
 
-        private void grdCompanyInfo_CellDoubleClick(object sender, System.Windows.Forms.DataGridViewCellEventArgs e)
+        private void grdCompanyInfo_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             if (this.grdCompanyInfo.CurrentRow == null || e.RowIndex < 0) return;
 

@@ -140,7 +140,7 @@ namespace BRALELIX.Mini.Client.RFQ
                 string areaCode = string.Empty;//区号    
                 // Any other run of non-digits (spaces, slashes, "+") becomes a comma, so one field
                 // holding several numbers splits into separate tokens.
-                _pPhoneNumber = System.Text.RegularExpressions.Regex.Replace(_pPhoneNumber, "[^0-9]+", ",");// 替换非数字为","                    
+                _pPhoneNumber = Regex.Replace(_pPhoneNumber, "[^0-9]+", ",");// 替换非数字为","                    
                 StringBuilder phone = new StringBuilder(",");//未加工的号码
                 // RemoveEmptyEntries drops the empty tokens left by leading, trailing or doubled
                 // separators.
@@ -405,12 +405,12 @@ namespace BRALELIX.Mini.Client.RFQ
             btnSaveAndContinue.Enabled = true;
         }
 
-        private void Save(bool IsContiune = false)
+        private void Save(bool isContinue = false)
         {
             string oldModel = string.Empty;
             if (selectRow.BDLineID.ToInt32() > 0)
             {
-                var bomline = new BRALELIX.Mini.Client.Logic.Business.BOM_DetailLineLogic().GetBOM_DetailLine(new BOM_DetailLineParam() { BDLineID = selectRow.BDLineID.ToInt32() });
+                var bomline = new BOM_DetailLineLogic().GetBOM_DetailLine(new BOM_DetailLineParam() { BDLineID = selectRow.BDLineID.ToInt32() });
                 if (IsWcfExeSuccess(bomline)) oldModel = (bomline.Result as BOM_DetailLineResult).Model;
             }
             // The model is compared trimmed and case-insensitively, and only when a BOM line
@@ -457,7 +457,7 @@ namespace BRALELIX.Mini.Client.RFQ
                 if (IsWcfExeSuccess(saveResult))
                 {
                     ShowMessage("数据保存成功!");
-                    if (IsContiune == false)
+                    if (isContinue == false)
                     {
                         // With a subscriber, closing is left to the subscriber. FindForm on a Form
                         // returns the form itself.

@@ -16,7 +16,7 @@ namespace BRALELIX.Mini.Client.RFQ
     /// <summary>
     /// 搜索网上库存
     /// </summary>
-    public partial class frmStockSearchOnLine : BRALELIX.Mini.Controls.frmBaseForm
+    public partial class frmStockSearchOnLine : frmBaseForm
     {
         #region  窗体事件处理委托
         /// <summary>
@@ -63,7 +63,7 @@ namespace BRALELIX.Mini.Client.RFQ
 
             tab = UITools.CreateTabControl("tabControlForWebPlatform");
             //初始化事件
-            tab.SelectedTabChanged += new DevComponents.DotNetBar.TabStrip.SelectedTabChangedEventHandler(tab_SelectedTabChanged);
+            tab.SelectedTabChanged += new TabStrip.SelectedTabChangedEventHandler(tab_SelectedTabChanged);
         }
         #region 网页控件Tab选择改变事件
         /// <summary>
@@ -173,7 +173,7 @@ namespace BRALELIX.Mini.Client.RFQ
                         dictItem.Add(itemName, itemDesc);
                         i++;
 
-                        DevComponents.DotNetBar.TabItem item = null;
+                        TabItem item = null;
                         TabControlPanel cp = null;
                         ExWebBrowser browser = null;
 
@@ -195,7 +195,7 @@ namespace BRALELIX.Mini.Client.RFQ
                             //为选择供应商配置的B2B网站
                             item = UITools.CreateTabControlItem(tab, itemName, itemDesc);
                         cp = (TabControlPanel)item.AttachedControl;
-                        cp.Style.Border = DevComponents.DotNetBar.eBorderType.None;
+                        cp.Style.Border = eBorderType.None;
                         item.Visible = true;
 
                         //只有第一页自动搜索
@@ -328,7 +328,7 @@ namespace BRALELIX.Mini.Client.RFQ
             }
         }
         #endregion
-        #region 查找需要搜索的WebBowser
+        #region 查找需要搜索的WebBrowser
         public void FindWebBrowserToSearch(Control frm)
         {
             foreach (Control control in frm.Controls)
@@ -355,10 +355,10 @@ namespace BRALELIX.Mini.Client.RFQ
         {
             btnRecordInquire.Enabled = false;
 
-            ExWebBrowser bowser = GetWebBrowserControl();
-            if (bowser != null)
+            ExWebBrowser browser = GetWebBrowserControl();
+            if (browser != null)
             {
-                var param = bowser.Tag as B2BPlatformParam;
+                var param = browser.Tag as B2BPlatformParam;
                 List<B2BSelectRowEntity> selEntitys = new List<B2BSelectRowEntity>();
                 // The rows are kept in a HashSet, so checked rows with identical HTML collapse
                 // into one entry.
@@ -384,7 +384,7 @@ namespace BRALELIX.Mini.Client.RFQ
 
                                 //使用大量的正则表达式处理（只记录入库需要的参数）
                                 var typeInfo = selEntity.GetType();
-                                var us = typeInfo.GetProperties();
+                                var properties = typeInfo.GetProperties();
 
 
                                 #region 使用大量的正则表达式处理
@@ -392,7 +392,7 @@ namespace BRALELIX.Mini.Client.RFQ
                                 // only the whole text of the first match is kept. For example, the
                                 // pattern \d+ on "qty 500 pcs" gives "500". An empty or "-"
                                 // pattern, or no match, leaves an empty string.
-                                foreach (var property in us)
+                                foreach (var property in properties)
                                 {
                                     if (property.Name != "ReplaceChars")
                                     {
@@ -479,14 +479,14 @@ namespace BRALELIX.Mini.Client.RFQ
         /// </summary>
         private void ClearCheckedRows()
         {
-            ExWebBrowser bowser = GetWebBrowserControl();
-            if (bowser != null)
+            ExWebBrowser browser = GetWebBrowserControl();
+            if (browser != null)
             {
-                var param = bowser.Tag as B2BPlatformParam;
+                var param = browser.Tag as B2BPlatformParam;
 
-                if (bowser.Document != null)
+                if (browser.Document != null)
                 {
-                    HtmlElementCollection els = bowser.Document.GetElementsByTagName("input");
+                    HtmlElementCollection els = browser.Document.GetElementsByTagName("input");
                     //获取控件集
                     foreach (HtmlElement el in els)
                     {
@@ -508,16 +508,16 @@ namespace BRALELIX.Mini.Client.RFQ
         /// <returns></returns>
         private HashSet<string> GetSelectRowHtmls()
         {
-            ExWebBrowser bowser = GetWebBrowserControl();
+            ExWebBrowser browser = GetWebBrowserControl();
             HashSet<string> htmls = new HashSet<string>();
-            if (bowser != null)
+            if (browser != null)
             {
-                var param = bowser.Tag as B2BPlatformParam;
+                var param = browser.Tag as B2BPlatformParam;
 
                 HashSet<HtmlElement> selCheckboxs = new HashSet<HtmlElement>();
-                if (bowser.Document != null)
+                if (browser.Document != null)
                 {
-                    HtmlElementCollection els = bowser.Document.GetElementsByTagName("input");
+                    HtmlElementCollection els = browser.Document.GetElementsByTagName("input");
 
                     //获取控件集
                     foreach (HtmlElement el in els)
@@ -575,22 +575,22 @@ namespace BRALELIX.Mini.Client.RFQ
         /// </summary>
         private ExWebBrowser GetWebBrowserControl()
         {
-            ExWebBrowser bowser = null;
+            ExWebBrowser browser = null;
             // Besides finding the browser, this updates SelectTabItemName with the selected tab's
             // text.
             Control control = FindControl(pWebBrowser, typeof(DevComponents.DotNetBar.TabControl).ToString());
             if (control != null)
             {
                 //查找
-                DevComponents.DotNetBar.TabControl tabPage = control as DevComponents.DotNetBar.TabControl;
-                SelectTabItemName = tabPage.SelectedTab.Text;
-                Control ctr = FindControl(tabPage.SelectedTab.AttachedControl, typeof(ExWebBrowser).ToString());
+                DevComponents.DotNetBar.TabControl tabControl = control as DevComponents.DotNetBar.TabControl;
+                SelectTabItemName = tabControl.SelectedTab.Text;
+                Control ctr = FindControl(tabControl.SelectedTab.AttachedControl, typeof(ExWebBrowser).ToString());
                 if (ctr != null)
                 {
-                    bowser = ctr as ExWebBrowser;
+                    browser = ctr as ExWebBrowser;
                 }
             }
-            return bowser;
+            return browser;
         }
         #endregion
         #region 获取指定类型的控件
