@@ -49,7 +49,7 @@ namespace BRALELIX.Mini.Controls
             if (EnterToNextControl)
             {
                 // 在整个窗体范围内按 Tab 顺序找下一个控件，可跨出当前面板。
-                Control root = (Control)FindForm() ?? Parent;
+                Control root = FindForm() ?? Parent;
                 if (root != null)
                 {
                     root.SelectNextControl(this, true, true, true, true);

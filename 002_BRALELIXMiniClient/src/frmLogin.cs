@@ -35,9 +35,7 @@ namespace BRALELIX.Mini.Client
 
         private bool ControlValidate()
         {
-            bool returnFlag = true;
-
-            return returnFlag;
+            return true;
         }
 
         private void Waiting(bool isShow)

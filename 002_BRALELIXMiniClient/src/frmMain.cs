@@ -67,7 +67,7 @@ namespace BRALELIX.Mini.Client
         {
             tslUserName.Text = GlobalVar.UserName;
 
-            _verNo = Utility.ManagerAppConfig.GetAppConfig("CurrentVersionNo");
+            _verNo = ManagerAppConfig.GetAppConfig("CurrentVersionNo");
             // A missing or empty config entry falls back to the built-in version text.
             if (string.IsNullOrEmpty(_verNo))
             {
@@ -459,9 +459,9 @@ namespace BRALELIX.Mini.Client
 	        {
                 model = selEntitys[0].Model;
 	        }
-            bool IsExits = false;
-            frmOnlineinquiry _frmOLinquire = UITools.OpenFormInTable<frmOnlineinquiry>(tabControlMain, "采购询价 - " + model, out IsExits, true);
-            if (IsExits)
+            bool isNew = false;
+            frmOnlineinquiry _frmOLinquire = UITools.OpenFormInTable<frmOnlineinquiry>(tabControlMain, "采购询价 - " + model, out isNew, true);
+            if (isNew)
             {
                 _frmOLinquire.EventCloseTabItem += new frmOnlineinquiry.DlgCloseTabItem(frmOLinquire_EventCloseTabItem);
             }

@@ -300,7 +300,7 @@ namespace BRALELIX.Mini.Client.Account
             {
                 return;
             }
-            if (System.Windows.Forms.MessageBox.Show("是否真的删除当前行？", "删除提示", System.Windows.Forms.MessageBoxButtons.OKCancel) == System.Windows.Forms.DialogResult.Cancel)
+            if (MessageBox.Show("是否真的删除当前行？", "删除提示", MessageBoxButtons.OKCancel) == DialogResult.Cancel)
             {
                 return;
             }

@@ -48,15 +48,15 @@ namespace BRALELIX.Mini.Client.Common
                 // The business assembly is loaded from the Bin folder under the application base
                 // directory.
                 Assembly.LoadFrom(GetCurrentDirectory() + ep.AssemblyName);
-                IParam param1 = new ExeParam();
-                param1.AssemblyName = ep.AssemblyName;
-                param1.ClassName = ep.ClassName;
-                param1.MethodName = ep.MethodName;
-                param1.LogRequest = null;
-                param1.SessionInfo = ep.SessionInfo;
-                param1.Param = ep.Param;
-                param1.ClientIP = ep.ClientIP;
-                IResult result = ExecuteBLL.Execute(param1);
+                IParam bllParam = new ExeParam();
+                bllParam.AssemblyName = ep.AssemblyName;
+                bllParam.ClassName = ep.ClassName;
+                bllParam.MethodName = ep.MethodName;
+                bllParam.LogRequest = null;
+                bllParam.SessionInfo = ep.SessionInfo;
+                bllParam.Param = ep.Param;
+                bllParam.ClientIP = ep.ClientIP;
+                IResult result = ExecuteBLL.Execute(bllParam);
 
                 exeRes.Complete = result.Complete;
                 exeRes.Message = result.Message;
@@ -98,8 +98,7 @@ namespace BRALELIX.Mini.Client.Common
             // serialized, as it would from the service.
             byte[] bexResult = new byte[0];
             bexResult = SerializerUtility.Serializer(exeRes);
-            ExeResult result2 = SerializerUtility.Deserialize(bexResult) as ExeResult;
-            return result2;
+            return SerializerUtility.Deserialize(bexResult) as ExeResult;
         }
 
         /// <summary>

@@ -56,8 +56,8 @@ namespace BRALELIX.Mini.Client.Logic.Business
             param.CompanyID = MySession.CompanyID;
             // Class and method names are strings that the remote service resolves at run time;
             // renaming a server method breaks the call without any compile error.
-            ExeResult invPrdResult = WCFBLL.Execute("BRALELIX.Mini.BLL.Business.CRM_CompanyContactsBLL", "GetCompanyInfo", param);
-            return invPrdResult;
+            ExeResult result = WCFBLL.Execute("BRALELIX.Mini.BLL.Business.CRM_CompanyContactsBLL", "GetCompanyInfo", param);
+            return result;
         }
 
         /// <summary>
